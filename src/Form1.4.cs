@@ -1,0 +1,927 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SmithChartAid
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Builds the rotated R=1 / G=1 circle from the direction and rotation entered. Its angle
+        /// is stored for RotMeth4EnterTyp, and the circle is drawn and logged for replot.
+        /// </summary>
+        private void RotMeth3EnterTyp(object sender, EventArgs e) //string rotation 
+        {
+            int j;             //loop variables for plotting
+            string[] errs = new string[7] { "", "", "", "", "", "", "" };             //display message string array
+            int error_count = 0;  //counter.
+            int rot36err = 0;     //invalid entry flag, then replot flag
+            double rot38dig = 0;
+            int ichg;
+            float[] circ_ctr = new float[2];     //center of the new circle in pixels
+            float[] ucirc_left = new float[2];
+            float[] ucirc_right = new float[2];
+
+            ucirc_left[0] = Smithchrtdata.pix_xmin_ucirc;  //left side of circ.
+            ucirc_left[1] = Smithchrtdata.pix_ymin_ucirc;
+            ucirc_right[0] = Smithchrtdata.pix_xmax_ucirc;  //right side of circ.
+            ucirc_right[1] = Smithchrtdata.pix_ymax_ucirc;
+
+            if (CheckReplotData("Rot R,G=1 Circ") < 0) return;
+
+            // If the direction combo matches neither text, RotMeth_Direction_Value keeps whatever
+            // was stored by an earlier call.
+            switch (RotMeth_Dir_combo.Text)
+            {
+                case "To Gen (CW)":
+                    Defs.RotMeth_Direction_Value = -1.0f;
+                    break;
+                case "To Load (CCW)":
+                    Defs.RotMeth_Direction_Value = 1.0f;
+                    break;
+            }
+
+            if (RotMeth_RotVal_txtbx.Text == "")
+            {
+                errs[1] = "No Rotation value entered\n";
+                error_count++;
+            }
+            else  //get the value, and set errs[1]
+            {
+                try
+                {
+                    // The text is parsed as float and then widened, so the stored value carries
+                    // only float precision.
+                    Defs.RotMeth_RotVal_Value = (double)float.Parse(RotMeth_RotVal_txtbx.Text);
+                }
+                catch (FormatException ferr)  //be able to handle and switch out of all of these error modes.
+                {
+                    errs[1] = "Rotation value entered is invalid\n";
+                    error_count++;
+                    rot36err = 1;
+                }
+                // rot36err is reset right after this, so later in the method it only marks that
+                // the tables were cleared and a replot is needed.
+                if (rot36err == 0) errs[1] = "Rotation value entered = " + RotMeth_RotVal_txtbx.Text + "\n";
+                rot36err = 0;
+            }   //end else					
+
+            // If neither units choice matches, rot38dig stays 0, and the circle is drawn
+            // unrotated.
+            switch (RotMeth_RotUnits_combo.Text)
+            {
+                case "Wavelen Frac":
+                    // One wavelength fraction maps to 720 degrees on the chart, so 0.125 WL gives
+                    // 90 degrees. Direction is -1 toward the generator and +1 toward the load, so
+                    // 0.125 WL to the generator gives -90.
+                    rot38dig = Defs.RotMeth_RotVal_Value * 720.0 * Defs.RotMeth_Direction_Value;
+                    break;
+                case "Degrees":
+                    rot38dig = Defs.RotMeth_RotVal_Value * Defs.RotMeth_Direction_Value;
+                    break;
+            }
+            // The signed angle is stored here so RotMeth4EnterTyp can rotate points by the same
+            // angle that drew this circle.
+            Defs.RotMethRG1rotang = rot38dig;
+
+
+            // Find the center of new circle
+            double[] rot_cirs = new double[4];
+            // Returns four values: [0],[1] are the circle center in chart (u,v) units, and [2],[3]
+            // are the same center in pixels.
+            rot_cirs = Funcs.rot_req1_smithcircle(rot38dig, ucirc_left, ucirc_right);
+            Defs.RotMethRG1CircUctr = rot_cirs[0];
+            Defs.RotMethRG1CircVctr = rot_cirs[1];
+            circ_ctr[0] = Convert.ToSingle(rot_cirs[2]);
+            circ_ctr[1] = Convert.ToSingle(rot_cirs[3]);
+
+            // Draw Smithchart Ucircle
+            Graphics newcirc = CreateGraphics();
+            Smithplot newplot9 = new Smithplot();
+            // The rotated circle keeps the unit circle's pixel radius, so only its center moves.
+            newplot9.Circle(circ_ctr[0], circ_ctr[1], Smithchrtdata.pix_ucirc_radius, System.Drawing.Color.Red, 1, newcirc);
+
+
+            //Organize and tabulate the R1G1 data
+            Replotdata.RotRG1CircEntryNum++;
+            if (Replotdata.RotRG1CircEntryNum > RotRG1CircData.Count)
+            {
+                for (j = 1; j <= RotRG1CircData.Count; j++)
+                {
+                    ClearReplotData("RotRG1Circ", j);
+                }
+                Replotdata.RotRG1CircEntryNum = 1;  //start over to remove dups
+                ClearPlot();
+                rot36err = 1;
+            }
+            ichg = Replotdata.RotRG1CircEntryNum - 1;
+            // The array itself is stored, not a copy. circ_ctr is created fresh on each call, so
+            // earlier entries are not overwritten.
+            RotRG1CircData[ichg].circctr_pix = circ_ctr;
+            RotRG1CircData[ichg].circradius_pix = Smithchrtdata.pix_ucirc_radius;
+            RotRG1CircData[ichg].circcolor = System.Drawing.Color.Red;
+            RotRG1CircData[ichg].circlinetype = 1;
+            // Each plotted item also goes into the replot log as a type name and entry number, so
+            // Replot can redraw items in the order they were entered.
+            Replotdata.datatype[Replotdata.inext] = "RotRG1Circ";
+            Replotdata.iZYn[Replotdata.inext] = Replotdata.RotRG1CircEntryNum;
+            Replotdata.inext++;
+            // The replot runs only after the table was cleared. The new circle is already logged
+            // by then, so it is redrawn with the others.
+            if (rot36err == 1) Replot(newcirc);
+
+
+        }
+        /// <summary>
+        /// Moves the chosen R,G point onto the rotated circle from RotMeth3EnterTyp and shows the
+        /// two root points. It then reports the opposite rotation needed to bring a root back.
+        /// </summary>
+        private void RotMeth4EnterTyp(object sender, EventArgs e)
+        {
+            string[] g = new string[7] { "", "", "", "", "", "", "" };  //message strings for display 
+            string zyn = "", fstrng = "";  //message strings for display 
+            int izyn = 0;     //R,G subscript 1..4; izyn - 1 is the index into the data arrays.
+            string BVALSTRING = "";
+            string xx = ".";    //marker, changed to "x" for admittance (G) values
+            string rotdest = "";    // "R,X" or "G,B"
+            double rotang, rot4;
+            int ireswrot;
+            double realval = 0, imagval = 0;
+            int irot;          //replot flag returned when clearing the replot data
+            float[] junkzn = new float[2], junkyn = new float[2];
+
+            if (CheckReplotData("Mov to Rot Circ -> Rot by -Rot val") < 0) return;
+
+            //Get R,G number and check for its being specified.
+            g[0] = "R,G = " + RotMeth_ZY_combo.Text + "\n";
+
+            if (RotMeth_ZY_combo.Text == "") // nothing specified?  exit
+            {
+                MessageBox.Show("R,G not selected\n");
+                return;
+            }
+
+            // The combo is checked for empty just above, but any other text that double.Parse
+            // cannot read will throw.
+            rot4 = double.Parse(RotMeth_ZY_combo.Text); //get value from ComboBox selection
+
+            Defs.RotMeth_ZY_Subscript = rot4;
+
+            izyn = Convert.ToInt32(Defs.RotMeth_ZY_Subscript);
+            zyn = RotMeth_ZY_combo.Text;
+
+            // Subscripts outside 1..4 match no case and leave realval and imagval at 0, which
+            // leads to the zero-value warning below.
+            switch (izyn)  //the major switch over the three impedances or admittances
+            {
+
+                case 1:
+                    realval = Defs.RG1_Value;
+                    imagval = Defs.XB1_Value;
+                    // "x" is the marker for admittance points, and "." is the marker for impedance
+                    // points.
+                    if (RG1_combo.Text == "G1") xx = "x";
+                    break;
+                case 2:
+                    realval = Defs.RG2_Value;
+                    imagval = Defs.XB2_Value;
+                    if (RG2_combo.Text == "G2") xx = "x";
+                    break;
+                case 3:
+                    realval = Defs.RG3_Value;
+                    imagval = Defs.XB3_Value;
+                    if (RG3_combo.Text == "G3") xx = "x";
+                    break;
+                case 4:
+                    realval = Defs.RG4_Value;
+                    imagval = Defs.XB4_Value;
+                    if (RG4_combo.Text == "G4") xx = "x";
+                    break;
+
+            }
+            //...check for zero values
+            if (realval == 0.0 || imagval == 0.0)
+            {
+                BVALSTRING = string.Format("{0:F2}", realval);
+                fstrng = string.Format("{0:F2}", imagval);
+                g[1] = "Warning: R,G" + zyn + "= " + BVALSTRING + ", and X,B" + zyn + "= " + fstrng + "\n";
+                g[2] = " Be sure that the R,G" + zyn + "and X,B" + zyn + "are specified.\n";
+                g[3] = " Continue with these values? ";
+                if (MessageBox.Show(g[1] + g[2] + g[3], "Warning", MessageBoxButtons.YesNo) == DialogResult.No) return;
+            }
+
+            //save the values in case it is desired to return them to the selections.
+            Defs.RotMeth_SourcePt_Real_Value = realval;  //These need to be accessible for the root selection methods
+            Defs.RotMeth_SourcePt_Imag_Value = imagval;
+            Defs.SubscriptMovedToRotR1Circ = Defs.RotMeth_ZY_Subscript;   //Store the subscript shown in R,G combobox
+            Defs.RealValMovedToRotR1Circ = realval;  //and the exact value of the combo selection.
+            Defs.ImagValMovedToRotR1Circ = imagval;
+
+
+            //get rotation angle before doing computations
+            rotang = Defs.RotMethRG1rotang;
+
+
+            ////Now call the rotation routine using the circle generated in RotMeth3EnterTyp
+            double[] point2rot_Root_Values = new double[8];  //holds the two possible roots values after rotation
+            // Only the real part is passed in, so the roots are where the constant-R (or G) circle
+            // meets the rotated circle.
+            point2rot_Root_Values = Funcs.circ_intersect_pt2rotreq1(rotang, realval);
+
+            //The 8-element array holds two (x,y) intersection points, unu,unv,x1,y1,unu,unv,x2,y2);  See the comment lines at 
+            //   the beginning of circ_intersect_pt2rotreq1(..) method
+            Defs.RotMeth_RealRoot1_Value = point2rot_Root_Values[2];  //x1,y1 = root1 in 2nd quadrant of
+            Defs.RotMeth_ImagRoot1_Value = point2rot_Root_Values[3];
+            Defs.RotMeth_RealRoot2_Value = point2rot_Root_Values[6];  //x2,y2 = root2 in 1st quadrant 
+            Defs.RotMeth_ImagRoot2_Value = point2rot_Root_Values[7];
+
+            //Check for any NaN roots resulting from the above call and continue if not
+            if (Double.IsNaN(Defs.RotMeth_RealRoot1_Value) || Double.IsNaN(Defs.RotMeth_ImagRoot1_Value) || Double.IsNaN(Defs.RotMeth_RealRoot2_Value) || Double.IsNaN(Defs.RotMeth_ImagRoot2_Value))
+            {
+                MessageBox.Show("Root values are NaN. Check for valid R,G or B,X values", "Warning", MessageBoxButtons.OK);
+                return;
+            }  //if not NaN keep going and plot the point
+
+            //Prepare for rotation readback into display
+            Single FracWLRotGot = Convert.ToSingle((-rotang) / 720.0);
+            string FracWLRotDir;
+            if (-rotang >= 0) FracWLRotDir = "to load"; else FracWLRotDir = "to gen";
+
+
+            // For subscript 4 no case matches, and rotdest stays empty.
+            switch (izyn)  // the 2nd switch to get the correct string to the rotation button display
+            {
+                case 1:
+                    if (RG1_combo.Text == "R1") rotdest = "R,X";
+                    else rotdest = "G,B";
+                    break;
+                case 2:
+                    if (RG1_combo.Text == "R2") rotdest = "R,X";  //use the RG1_combo for logic
+                    else rotdest = "G,B";
+                    break;
+                case 3:
+                    if (RG1_combo.Text == "R1") rotdest = "R,X";
+                    else rotdest = "G,B";
+                    break;
+            }
+            //Beginning to show destination values for rotation
+            ireswrot = izyn + 1;
+            BVALSTRING = string.Format("{0:F0}", ireswrot);
+            RotMeth_ToRGn_btn.Text = "To " + rotdest + BVALSTRING;  //This is readback into the To Redn button message
+            RotMeth_RotbyVal_Title0_lbl.Text = "  Rotate Root by";
+            RotMeth_RotbyVal_Title1_lbl.Text = "WL: " + string.Format("{0:F3}", FracWLRotGot) + " " + FracWLRotDir;
+            RotMeth_RotbyVal_Title2_lbl.Text = "    " + string.Format("{0:F2}", -rotang) + " deg";
+
+
+            //plot the rotated r1 pt point.  Open a graphics object and call the point method.
+            Graphics Rotroot = CreateGraphics();
+            Smithplot Rotpoint = new Smithplot();
+            // Both roots are drawn in the color for this subscript. IZclr is indexed 0-based here,
+            // with izyn - 1.
+            Rotpoint.Point(Defs.RotMeth_RealRoot1_Value, Defs.RotMeth_ImagRoot1_Value, Defs.IZclr[izyn - 1], 1, Rotroot, xx);
+            Rotpoint.Point(Defs.RotMeth_RealRoot2_Value, Defs.RotMeth_ImagRoot2_Value, Defs.IZclr[izyn - 1], 1, Rotroot, xx);
+
+            //Prepare for display of final result.
+            junkzn[0] = Convert.ToSingle(Defs.RotMeth_RealRoot1_Value);
+            junkzn[1] = Convert.ToSingle(Defs.RotMeth_RealRoot2_Value);
+            junkyn[0] = Convert.ToSingle(Defs.RotMeth_ImagRoot1_Value);
+            junkyn[1] = Convert.ToSingle(Defs.RotMeth_ImagRoot2_Value);
+
+            //The find the correct destination x,y (R,G or u,v) point field and set it into that string of indicated replot data.
+            irot = ClearReplotData("RotToRotRG1CircEnter", izyn);
+            if (irot == 1)
+            {
+                ClearPlot();
+            }
+            //Now store the rotate points into the desired row
+            RotToRotRG1CircEnterData[izyn - 1].roots_real = junkzn;
+            RotToRotRG1CircEnterData[izyn - 1].roots_imag = junkyn;
+            // This color is indexed with izyn, not izyn - 1 as in the plotting above, so a replot
+            // may use a different color than the first draw.
+            RotToRotRG1CircEnterData[izyn - 1].point_color = Defs.IZclr[izyn];
+            RotToRotRG1CircEnterData[izyn - 1].point_type = 1;
+            RotToRotRG1CircEnterData[izyn - 1].marker_type = ".";
+            Replotdata.datatype[Replotdata.inext] = "RotToRotRG1CircEnter";
+            Replotdata.iZYn[Replotdata.inext] = izyn;
+            Replotdata.inext++;
+            if (irot == 1) Replot(Rotroot);
+
+            // now have the rotated point  RotMeth_RealRoot1_Value, RotMeth_ImagRoot1_Value
+            RotMeth_RealRoot1_txtbx.Text = string.Format("{0:F3}", Defs.RotMeth_RealRoot1_Value);
+            RotMeth_ImagRoot1_txtbx.Text = string.Format("{0:F3}", Defs.RotMeth_ImagRoot1_Value);
+            RotMeth_RealRoot2_txtbx.Text = string.Format("{0:F3}", Defs.RotMeth_RealRoot2_Value);
+            RotMeth_ImagRoot2_txtbx.Text = string.Format("{0:F3}", Defs.RotMeth_ImagRoot2_Value);
+            // Root selection is enabled only after valid roots are shown.
+            RotMeth_SelectRoot1_btn.Enabled = true;
+            RotMeth_SelectRoot2_btn.Enabled = true;
+
+        }
+        /// <summary>
+        /// Runs the chosen calculator operation. Only X+Y, 1/Src2 and VSWR-&gt;imp write the answer
+        /// into a Dest R,G / X,B field, and only when the user has not declined the overwrite.
+        /// </summary>
+        private void Calc_Enter_click(object sender, EventArgs e)
+        {
+            int icontinue = 1;  //1 = the result may be stored into the Dest fields, 0 = not
+            double Calc_RPolarResult = Double.NaN, Calc_XPolarResult = 0, calc_r;
+            double Calc_VSWRResult;  //phase angle of Vr/Vinc (Gamma) (in radians)
+            double Calc_VSWRMag = 1.0;  //mag of above (normally unity, but can be resistive loss so smallr than one)
+            double calc_X = 0, calc_Y = 0, calc_Xr, calc_Xi, calc_Yr, calc_Ar;
+            // Meters per foot, used both ways: meters divided by this gives feet, and feet times
+            // this gives meters.
+            double calc_cg, calc_cb, calc_cfrq, calc_feetperM = 0.30480060960121924;
+            Single VSWRUS1, VSWRVS1;
+            int ichg1 = 0;  //replot flag
+            int iwlang;     //index into the WLang data
+            int i;
+            string[] call = new string[5] { "", "", "", "", "" };
+            string str66 = "";
+            string str165, str166;
+            string LenUnitsStr;
+            int ilconv = 1;  // flag to allow reactance or inductance calcs to proceed or not
+            int Calc_Src1, Calc_Src2, Calc_Dest;
+            string str167, str257, str36, str37;
+            string plss;
+            string plsa;
+            string jk;
+
+            //Get values of Src1_combo, Src2_combo, Dest_combo,  Calc_Op_combo
+            GetAllZYnFields(); //subscripted fields.
+
+            str257 = Calc_Op_combo.Text;
+            jk = "";
+
+            Calc_Src1 = Calc_Src1_combo.SelectedIndex;
+            Calc_Src2 = Calc_Src2_combo.SelectedIndex;
+            Calc_Dest = Calc_Dest_combo.SelectedIndex;
+
+            //Also read Calc_Src1_XImag_txt and Calc_Src2_YImag_txt.
+            str36 = Calc_XReal_txt.Text;
+            str37 = Calc_XImag_txt.Text;
+            plss = Calc_YReal_txt.Text;
+            plsa = Calc_YImag_txt.Text;
+            Graphics newcirc3 = CreateGraphics();
+            Smithplot newplot3 = new Smithplot();
+
+            //Do some basic checks first
+
+            if ((str257 == "cap->reac") || (str257 == "ind->reac"))  //only need capacitance or ind value to operate on and a frequency
+            {
+                if (Verify_MedPrms("frequency", 0) < 0)
+                {
+
+                    call[0] = "A valid frequency must be 'Enter'ed\n";
+                    call[1] = "in the Medium Parameters panel area\n";
+                    call[2] = "to compute capacitive reactance";
+                    for (i = 0; i <= 2; i++) jk += call[i];
+                    MessageBox.Show(jk);
+                    return;
+                }
+            }
+            else //all other calc operations need to have correct values up to the operator fields.
+            {
+                // calc_X and calc_Y are filled here for X+Y and 1/Src2. Later cases reuse them as
+                // scratch values.
+                if ((Calc_Op_combo.Text == "X+Y") || (Calc_Op_combo.Text == "1/Src2"))  //Src2 needed for both of these operators
+                {
+                    if (Calc_Src2 < 0)
+                    {
+                        MessageBox.Show("Src2 choice must be made\n");
+                        return;
+                    }
+                    if (Calc_Src2_combo.Text == "Manual")
+                    {
+                        try { calc_X = double.Parse(plss); }
+                        catch (FormatException iserr) { MessageBox.Show("Y Real value entered is invalid\n"); return; }
+                        try { calc_Y = double.Parse(plsa); }
+                        catch (FormatException dotrap) { MessageBox.Show("Y Imaginary value entered is invalid\n"); return; }
+                    }
+                    else
+                    {
+                        // The calculation uses the values in the fields, which may differ from the
+                        // plotted point. The user is only warned, and the operation is not
+                        // stopped.
+                        if ((ZYnFieldData[Calc_Src2].rval != ZYnPtData[Calc_Src2].rval) ||
+                       (ZYnFieldData[Calc_Src2].ival != ZYnPtData[Calc_Src2].ival))
+                        {
+                            str66 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
+                            str167 = "  the " + Calc_Src2_combo.Text + " fields data differs from\n";
+                            // str36 and str37 are reused as message text here. The X real and
+                            // imaginary texts were read into them above, but the X+Y case parses
+                            // them after this point.
+                            str36 = "  the " + Calc_Src2_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
+                            str37 = "  Operation uses the values in the fields.\n";
+                            MessageBox.Show(str66 + str167 + str36);
+                        }
+                        calc_X = ZYnFieldData[Calc_Src2].rval;
+                        calc_Y = ZYnFieldData[Calc_Src2].ival;
+                    }
+                }
+                if ((Calc_Op_combo.Text == "X+Y")) //checks for both src1 and src2 when using "X+Y" operator
+                {
+                    if (Calc_Src1 < 0)
+                    {
+                        MessageBox.Show("Src1 choice must be made\n");
+                        return;
+                    }
+                }
+            }
+            switch (Calc_Op_combo.Text)
+            {
+                case "X+Y":  //Sum the two selected Z or Y variables,(manual compatible)
+                    if (Calc_Src1_combo.Text == "Manual")   //(manual compatible)
+                    {
+                        try { calc_Xr = double.Parse(str36); }
+                        catch (FormatException iserr) { MessageBox.Show("X Real value entered is invalid\n"); return; }
+                        try { calc_Xi = double.Parse(str37); }
+                        catch (FormatException dotrap) { MessageBox.Show("X Imaginary value entered is invalid\n"); return; }
+                    }
+                    else
+                    {
+                        if ((ZYnFieldData[Calc_Src1].rval != ZYnPtData[Calc_Src1].rval) ||
+                             (ZYnFieldData[Calc_Src1].ival != ZYnPtData[Calc_Src1].ival))
+                        {
+                            str66 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
+                            str167 = "  the " + Calc_Src1_combo.Text + " fields data differs from\n";
+                            str36 = "  the " + Calc_Src1_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
+                            str37 = "  Operation uses the values in the fields.\n";
+                            MessageBox.Show(str66 + str167 + str36);
+                        }
+                        calc_Xr = ZYnFieldData[Calc_Src1].rval;
+                        calc_Xi = ZYnFieldData[Calc_Src1].ival;
+                    }
+
+                    // The same-type check runs only when both sources are subscripted entries.
+                    // Manual entries are not type-checked.
+                    if ((Calc_Src1_combo.Text != "Manual") && (Calc_Src2_combo.Text != "Manual") &&
+                         (ZYnFieldData[Calc_Src1].type != ZYnFieldData[Calc_Src2].type)) //Check that types are similar
+                    {
+                        str66 = "Error: Src1 and Src2 must be the same type\n";
+                        str167 = "  (i.e., impedance or admittance)";
+                        MessageBox.Show(str66 + str167);  //This check for function is NOT done on Manual entries.
+                        return;
+                    }
+
+                    Calc_RPolarResult = calc_Xr + calc_X;
+                    Calc_XPolarResult = calc_Xi + calc_Y;
+                    Calc_XReal_txt.Text = string.Format("{0:F3}", calc_Xr);   //xr
+                    Calc_XImag_txt.Text = string.Format("{0:F3}", calc_Xi);   // xi
+                    Calc_YReal_txt.Text = string.Format("{0:F3}", calc_X);
+                    Calc_YImag_txt.Text = string.Format("{0:F3}", calc_Y);
+                    Calc_AnsReal_txt.Text = string.Format("{0:F3}", Calc_RPolarResult);
+                    Calc_AnsImag_txt.Text = string.Format("{0:F3}", Calc_XPolarResult);
+
+                    // Index 4 is excluded from both overwrite checks, since it is not one of the
+                    // four Dest rows written at the end.
+                    if ((Calc_Dest == Calc_Src1) && (Calc_Dest != 4))
+                    {
+                        str66 = "Dest and Src1 are both set for " + Calc_Dest_combo.Text + ".\n";
+                        str167 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
+                        str36 = "panel will be overwritten!\n";
+                        str37 = "  Continue the operation (Yes or No)?.\n";
+                        str166 = str66 + str167 + str36 + str37;
+                        str165 = "Warning!";
+                        if (MessageBox.Show(str166, str165, MessageBoxButtons.YesNo,
+                            MessageBoxIcon.Question) == DialogResult.No) icontinue = 0;
+                    }
+                    if ((Calc_Dest == Calc_Src2) && (Calc_Dest != 4))
+                    {
+                        str66 = "Dest and Src2 are both set for " + Calc_Dest_combo.Text + ".\n";
+                        str167 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
+                        str36 = "panel will be overwritten!\n";
+                        str37 = "  Continue the operation (Yes or No)?.\n";
+                        str166 = str66 + str167 + str36 + str37;
+                        str165 = "Warning!";
+                        if (MessageBox.Show(str166, str165, MessageBoxButtons.YesNo,
+                            MessageBoxIcon.Question) == DialogResult.No) icontinue = 0;
+                    }
+
+                    break;
+                case "1/Src2":  //Invert the selected Z or Y variable (manual compatible)
+                    // 1/(a+jb) = (a - jb)/(a² + b²). For example, 1+j1 gives 0.5 - j0.5. An input
+                    // of 0+j0 divides by zero and gives infinity or NaN.
+                    calc_Ar = 1.0 / ((calc_X * calc_X) + (calc_Y * calc_Y));
+                    Calc_RPolarResult = calc_X * calc_Ar;
+                    Calc_XPolarResult = -calc_Y * calc_Ar;
+                    Calc_AnsReal_txt.Text = string.Format("{0:F3}", Calc_RPolarResult);
+                    Calc_AnsImag_txt.Text = string.Format("{0:F3}", Calc_XPolarResult);
+                    Calc_YReal_txt.Text = string.Format("{0:F3}", calc_X);
+                    Calc_YImag_txt.Text = string.Format("{0:F3}", calc_Y);
+                    break;
+                case "cap->reac":
+                    // AnsImag readout shows the capacitance/inductance value with its units in engineering format
+                    try { calc_cg = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { MessageBox.Show("Capacitance value entered is invalid\n"); return; }
+
+                    switch (Calc_Units_combo.Text)   //make conversion into farafs
+                    {
+                        case "fF":
+                            calc_cfrq = 1e-15;
+                            break;
+                        case "pF":
+                            calc_cfrq = 1e-12;
+                            break;
+                        case "nF":
+                            calc_cfrq = 1e-9;
+                            break;
+                        case "uF":
+                            calc_cfrq = 1e-6;
+                            break;
+                        case "mF":
+                            calc_cfrq = 1e-3;
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("Capacitance units are not specified");
+                                return;
+                            }
+                    }
+                    calc_cg = calc_cg * calc_cfrq; //calc_cg has been converted to farads
+                    // Xc = 1/(2πfC). For example, 1 pF at a scaled frequency of 1e9 gives about
+                    // 159 ohms.
+                    calc_cb = 1.0 / (2.0 * Math.PI * Defs.MedPrms_Frq_ScaledValue * calc_cg);
+                    Calc_AnsReal_txt.Text = string.Format("{0:0.00E+00}", calc_cb);
+                    // The reactance goes back through IndCapVal to get the equivalent value and
+                    // its unit string for the AnsImag readout.
+                    calc_Y = Funcs.IndCapVal(calc_cb, Defs.MedPrms_Frq_UnscaledValue, Defs.MedPrms_FreqUnits, out LenUnitsStr);
+
+                    // Values of 1000 or more are shown in E notation to keep the field short.
+                    if (calc_Y >= 1000)
+                    {
+                        Calc_AnsImag_txt.Text = string.Format("{0:0.00E+00}", calc_Y) + LenUnitsStr;
+                    }
+                    else Calc_AnsImag_txt.Text = string.Format("{0:F2}", calc_Y) + LenUnitsStr;
+
+                    break;
+                case "ind->reac":   //Reads value from Calc_Src2
+
+                    try { calc_Y = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { MessageBox.Show("Inductance value entered is invalid\n"); return; }
+
+                    switch (Calc_Units_combo.Text)   //make conversion into Henrys
+                    {
+                        case "fH":
+                            calc_cfrq = 1e-15;
+                            break;
+                        case "pH":
+                            calc_cfrq = 1e-12;
+                            break;
+                        case "nH":
+                            calc_cfrq = 1e-9;
+                            break;
+                        case "uH":
+                            calc_cfrq = 1e-6;
+                            break;
+                        case "mH":
+                            calc_cfrq = 1e-3;
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("Inductance units are not specified");
+                                return;
+                            }
+                    }
+                    calc_Y = calc_Y * calc_cfrq;
+                    // XL = 2πfL. For example, 10 nH at 1e9 gives about 62.8 ohms.
+                    calc_cb = 2.0 * Math.PI * Defs.MedPrms_Frq_ScaledValue * calc_Y;
+                    Calc_AnsReal_txt.Text = string.Format("{0:0.00E+00}", calc_cb);
+
+                    // IndCapVal outputs the equivalent value together with its units
+                    calc_X = Funcs.IndCapVal(-calc_cb, Defs.MedPrms_Frq_UnscaledValue, Defs.MedPrms_FreqUnits, out LenUnitsStr);
+                    if (calc_X >= 1000)
+                    {
+                        Calc_AnsImag_txt.Text = string.Format("{0:0.00E+00}", calc_X) + LenUnitsStr;
+                    }
+                    else Calc_AnsImag_txt.Text = string.Format("{0:F2}", calc_X) + LenUnitsStr;
+                    break;
+
+                case "fracWL->L":  //Convert a fraction of WL to a length using the WL of the Medium Parameters panel.
+                    if (Verify_MedPrms("frequency", 0) < 0)   //check frequency value
+                    {
+                        MessageBox.Show("Medium Parameters fields need to be set\n");
+                        return;
+                    }
+                    else if (Verify_MedPrms("velocity", 0) < 0)
+                    {
+                        MessageBox.Show("Medium Parameters fields need to be set\n");
+                        return;
+                    }
+                    else if (MedPrms_WaveLng_txtbox.Text == "")
+                    {
+                        MessageBox.Show("The WL field in the Medium Parameters panel appears to be empty\n");
+                        return;
+                    }
+                    else if (Calc_YReal_txt.Text == "")
+                    {
+                        MessageBox.Show("frac of WL field is empty\n");
+                        return;
+                    }
+                    try { calc_r = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { call[0] = "Invalid frac of WL entered\n"; return; }
+                    // length = fraction × wavelength, in the Medium Parameters units. For example,
+                    // 0.25 of a 2 M wavelength gives 0.50 M and about 1.64 ft.
+                    calc_cb = calc_r * Defs.MedPrms_WaveLng_Value;
+
+                    switch (MedPrms_WaveLngUnits_txtbox.Text)
+                    {
+                        case "M":
+                            Calc_AnsReal_txt.Text = string.Format("{0:F2}", calc_cb) + " M";
+                            Calc_AnsImag_txt.Text = string.Format("{0:F2}", calc_cb / calc_feetperM) + " ft";
+                            break;
+                        case "ft":
+                            Calc_AnsReal_txt.Text = string.Format("{0:F2}", calc_cb) + " ft";
+                            Calc_AnsImag_txt.Text = string.Format("{0:F2}", calc_cb * calc_feetperM) + " M";
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("There is a problem with the Wavelength units in the Medium Parameters panel\n");
+                                return;
+                            }
+                    }
+                    break;
+                case "L->fracWL":  // Convert a length to fraction of Wavelenth, given the frequency, velocity factor and line length Value X.
+                    if (Verify_MedPrms("frequency", 0) < 0)
+                    {
+                        MessageBox.Show("Medium Parameters fields must be set to compute fracWL->L\n");
+                        return;
+                    }
+                    else if (Verify_MedPrms("velocity", 0) < 0)
+                    {
+                        MessageBox.Show("Medium Parameters fields must be set to compute fracWL->L\n");
+                        return;
+                    }
+                    else if (MedPrms_WaveLng_txtbox.Text == "")
+                    {
+                        MessageBox.Show("The WL field in the Medium Parameters panel appears to be empty\n");
+                        return;
+                    }
+                    else if (Calc_YReal_txt.Text == "")
+                    {
+                        MessageBox.Show("Length field is empty\n");
+                        return;
+                    }
+                    try { calc_cb = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { call[0] = "Invalid Length entered\n"; return; }
+                    // The length is changed to the wavelength's units before dividing. For
+                    // example, 3 ft against a 1 M wavelength gives 3 × 0.3048 = 0.914.
+                    switch (Calc_Units_combo.Text)
+                    {
+                        case "M":
+                            switch (MedPrms_WaveLngUnits_txtbox.Text)
+                            {
+                                case "M":
+                                    calc_r = calc_cb / Defs.MedPrms_WaveLng_Value;
+                                    break;
+                                case "ft":
+                                    calc_r = calc_cb / calc_feetperM / Defs.MedPrms_WaveLng_Value;
+                                    break;
+                                default:
+                                    {
+                                        MessageBox.Show("There is a problem with the Wavelength units in the Medium Parameters panel\n");
+                                        return;
+                                    }
+                            }
+                            break;
+                        case "ft":
+                            switch (MedPrms_WaveLngUnits_txtbox.Text)
+                            {
+                                case "M":
+                                    calc_r = calc_cb * calc_feetperM / Defs.MedPrms_WaveLng_Value;
+                                    break;
+                                case "ft":
+                                    calc_r = calc_cb / Defs.MedPrms_WaveLng_Value;
+                                    break;
+                                default:
+                                    {
+                                        MessageBox.Show("There is a problem with the Wavelength units in the Medium Parameters panel\n");
+                                        return;
+                                    }
+                            }
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("There is a problem with the Wavelength units in the Medium Parameters panel\n");
+                                return;
+                            }
+                    }
+                    Calc_AnsReal_txt.Text = string.Format("{0:F3}", calc_r);
+                    break;
+                case "fracWL->ang":  // convert a fraction of WL to an angle in deg.
+                    try { calc_r = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { call[0] = "Invalid frac of WL entered\n"; return; }
+                    // The fraction is folded into one half-wavelength turn of the chart.
+                    // IEEERemainder can return a negative value, and the next line brings that
+                    // back into range.
+                    if (calc_r > .5) calc_r = Math.IEEERemainder(calc_r, 0.5);
+                    if (calc_r < 0.0) calc_r = .5 + (calc_r);
+
+                    switch (Calc_Units_combo.Text)
+                    {
+                        case "To Gen":
+                            // Toward the generator the angle falls from +180 by 720 degrees per
+                            // WL, so 0.25 gives 0. A fraction of exactly 0 matches neither range
+                            // and leaves the result NaN.
+                            if (calc_r > 0.0 && calc_r <= .25) Calc_RPolarResult = (-720.0 * calc_r) + 180.0;
+                            if (calc_r > .25 && calc_r <= .5) Calc_RPolarResult = (-720.0 * calc_r) + 180.0;
+                            Calc_AnsReal_txt.Text = string.Format("{0:F2}", Calc_RPolarResult);
+                            break;
+                        case "To Load":
+                            // Toward the load the angle rises from -180, so 0.25 gives 0.
+                            Calc_RPolarResult = (720.0 * calc_r) - 180.0;
+                            Calc_AnsReal_txt.Text = string.Format("{0:F2}", Calc_RPolarResult);
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("There is a problem with the fracWL units\n");
+                                return;
+                            }
+                    }
+                    //Now have the angle: plot a line to the angle on the Smithchart
+                    if (Replotdata.WLang >= WLangData.Count)
+                    {
+                        Replotdata.WLang = 0;
+                        ClearReplotData("WLang", 1);
+                        ClearPlot();
+                        ichg1 = 1;  //trigger a new replot
+                    }
+
+                    newplot3.Radial_g_Ang(Calc_RPolarResult, System.Drawing.Color.Gray, 4, newcirc3);
+                    Replotdata.WLang++;
+                    iwlang = Replotdata.WLang - 1;
+                    WLangData[iwlang].angle = Calc_RPolarResult;
+                    WLangData[iwlang].line_color = System.Drawing.Color.Gray;
+                    WLangData[iwlang].line_type = 4;
+                    Replotdata.datatype[Replotdata.inext] = "WLang";
+                    Replotdata.iZYn[Replotdata.inext] = Replotdata.WLang;
+                    Replotdata.inext++;
+                    if (ichg1 == 1) Replot(newcirc3);
+                    break;
+                case "ang->fracWL":  // convert an angle in deg. to fraction of WL around the S.chart
+                    try { Calc_RPolarResult = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { call[0] = "Invalid Angle entered\n"; return; }
+
+                    // The sign is saved and the angle is made positive. A negative angle is then
+                    // mapped to 360 minus its size, so -90 becomes 270.
+                    if (Calc_RPolarResult < 0.0) calc_r = -1.0; else calc_r = 1.0;  //check for neg angles
+                    // IEEERemainder rounds to the nearest multiple, so 300+ degree inputs can come
+                    // back negative. For example, 540 gives -180.
+                    if (Calc_RPolarResult > 360.0) Calc_RPolarResult = Math.IEEERemainder(Calc_RPolarResult, 360.0);
+                    Calc_RPolarResult = calc_r * Calc_RPolarResult;
+                    if (calc_r < 0) Calc_RPolarResult = 360.0 - Calc_RPolarResult;
+                    switch (Calc_WLdir_combo.Text)
+                    {
+                        case "To Gen":  // Now have the degrees to 360 degs
+                            // Toward the generator, 180 degrees is 0 WL and 0 degrees is 0.25 WL.
+                            // Angles above 180 are measured from 540, so 270 gives 0.375.
+                            if (Calc_RPolarResult <= 180.0)
+                            {
+                                calc_Ar = (180.0 - Calc_RPolarResult) / 720.0;
+                            }
+                            else
+                            {
+                                calc_Ar = (540.0 - Calc_RPolarResult) / 720.0;
+                            }
+                            Calc_AnsReal_txt.Text = string.Format("{0:F3}", calc_Ar);
+                            break;
+                        case "To Load":  // Now have the degrees to 360 degs
+                            // Toward the load, -180 is the start. For example, 0 degrees gives
+                            // 0.25 and 270 gives 0.125.
+                            if (Calc_RPolarResult <= 180.0)
+                            {
+                                calc_Ar = (Calc_RPolarResult + 180.0) / 720.0;
+                            }
+                            else
+                            {
+                                calc_Ar = (Calc_RPolarResult - 180.0) / 720.0;
+                            }
+                            Calc_AnsReal_txt.Text = string.Format("{0:F3}", calc_Ar);
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("There is a problem with the fracWL direction\n");
+                                return;
+                            }
+                    }
+                    //Now have the angle: plot a line to the angle on the Smithchart
+                    if (Replotdata.WLang >= WLangData.Count)
+                    {
+                        Replotdata.WLang = 0;
+                        ClearReplotData("WLang", 1);
+                        ClearPlot();
+                        ichg1 = 1;  //trigger a new replot
+                    }
+                    newplot3.Radial_g_Ang(Calc_RPolarResult, System.Drawing.Color.Gray, 4, newcirc3);
+                    Replotdata.WLang++;
+                    iwlang = Replotdata.WLang - 1;
+                    WLangData[iwlang].angle = Calc_RPolarResult;
+                    WLangData[iwlang].line_color = System.Drawing.Color.Gray;
+                    WLangData[iwlang].line_type = 4;
+                    Replotdata.datatype[Replotdata.inext] = "WLang";
+                    Replotdata.iZYn[Replotdata.inext] = Replotdata.WLang;
+                    Replotdata.inext++;
+                    if (ichg1 == 1) Replot(newcirc3);
+                    break;
+                case "VSWR->imp":  // using VSWR and angle, convert to R, X polar coords for gamma
+                    try { calc_Xr = double.Parse(Calc_XReal_txt.Text); }
+                    catch (FormatException iserr) { MessageBox.Show("VSWR value is invalid\n"); return; }
+                    try { calc_Yr = double.Parse(Calc_YReal_txt.Text); }
+                    catch (FormatException iserr) { MessageBox.Show("Angle value is invalid\n"); return; }
+                    Defs.Calc_VSWR_Value = calc_Xr;
+                    Defs.Calc_VSWRang_Value = calc_Yr;
+                    // |Gamma| = (VSWR-1)/(VSWR+1). For example, VSWR 3 gives 0.5. Abs keeps the
+                    // value positive when VSWR is below 1.
+                    Calc_VSWRMag = (calc_Xr - 1.0) / (calc_Xr + 1.0);  //this is the magnitude of Gamma when its polar coords
+                                                                       //   are magnitude, angle in radians
+                    Calc_VSWRMag = Math.Abs(Calc_VSWRMag);
+
+                    //placeholders:
+                    Calc_RPolarResult = Double.NaN;
+                    Calc_XPolarResult = Double.NaN;
+
+                    switch (Calc_Units_combo.Text)
+                    {
+                        case "deg":
+                            // Gamma = |Gamma|·e^(jθ), split into u,v parts. For example, |Gamma|
+                            // 0.5 at 90 degrees gives u=0 and v=0.5, which UV2rx turns into
+                            // normalized R and X.
+                            Calc_VSWRResult = (Math.PI / 180.0) * calc_Yr;  //angle now in radians
+
+                            //Have the Gamma (U,V) complex values from the polar form
+                            VSWRUS1 = Convert.ToSingle(Calc_VSWRMag * (Math.Cos(Calc_VSWRResult)));
+                            VSWRVS1 = Convert.ToSingle(Calc_VSWRMag * (Math.Sin(Calc_VSWRResult)));
+
+                            //Now generate R and X from Gamma (or U and V)
+                            float[] rxvals = Funcs.UV2rx(VSWRUS1, VSWRVS1);
+                            Calc_RPolarResult = rxvals[0];  //Just takes over the exisitng readback fields
+                            Calc_XPolarResult = rxvals[1];
+
+                            break;
+                        case "WL":
+                            calc_cfrq = .000000000001;
+                            break;
+                        default:
+                            {
+                                MessageBox.Show("Angle units are not specified");
+                                return;
+                            }
+                    }
+                    //Have the R and X vals for impedance at the new start point where the angles are preserved and the
+                    //   magnitudes are now commensurate with those values marked off on the Real axis or Imaginary axis
+                    //    on the S-chart.
+                    Calc_AnsReal_txt.Text = string.Format("{0:F2}", Calc_RPolarResult);
+                    Calc_AnsImag_txt.Text = string.Format("{0:F2}", Calc_XPolarResult);
+                    break;
+            }
+            //Store the results in the destination location.
+            if ((Calc_Op_combo.Text == "X+Y") || ((Calc_Op_combo.Text == "1/Src2") && (ilconv == 1))
+                || (Calc_Op_combo.Text == "VSWR->imp"))
+            {
+                if (icontinue == 1)
+                {
+                    // Dest indexes 0 to 3 map to the four R,G / X,B text box rows. Any other index
+                    // copies nothing.
+                    if (Calc_Dest == 0)
+                    {
+                        RG1_txtbx.Text = Calc_AnsReal_txt.Text;
+                        XB1_txtbx.Text = Calc_AnsImag_txt.Text;
+                        return;
+                    }
+                    if (Calc_Dest == 1)
+                    {
+                        RG2_txtbx.Text = Calc_AnsReal_txt.Text;
+                        XB2_txtbx.Text = Calc_AnsImag_txt.Text;
+                        return;
+                    }
+                    if (Calc_Dest == 2)
+                    {
+                        RG3_txtbx.Text = Calc_AnsReal_txt.Text;
+                        XB3_txtbx.Text = Calc_AnsImag_txt.Text;
+                        return;
+                    }
+                    if (Calc_Dest == 3)
+                    {
+                        RG4_txtbx.Text = Calc_AnsReal_txt.Text;
+                        XB4_txtbx.Text = Calc_AnsImag_txt.Text;
+                        return;
+                    }
+                }
+            }
+            return;
+        }
+
+        /// <summary>
+        /// Updates the calculator labels for the newly chosen Src1 entry.
+        /// </summary>
+        private void Calc_Src1_indxchange(object sender, EventArgs e)
+        {
+            //Check to set r1g1 labels.
+            CheckForCalcSrcIndexChange(Calc_Src1_combo.Text);
+
+        }
+
+        private void Calc_Src2_indxchange(object sender, EventArgs e)
+        {
+            CheckForCalcSrcIndexChange(Calc_Src2_combo.Text);
+        }
+    }
+}
