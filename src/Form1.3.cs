@@ -161,6 +161,43 @@ namespace SmithChartAid
             ScaledParms(Defs.RG4_Value, Defs.XB4_Value, 4);
         }
 
+        /// <summary>
+        /// Pop-up of the scaled parameters of the R,X (or G,B) value of row n: Reflection
+        /// Coefficient, Standing Wave Ratio and Return Loss
+        /// </summary>
+        /// <param name="rgval">normalized R (or G) value</param>
+        /// <param name="xbval">normalized X (or B) value</param>
+        /// <param name="isub">row subscript n (1-4)</param>
+        private void ScaledParms(double rgval, double xbval, int isub)
+        {
+            int ierr = 0;
+            double gammamag, vswr, retloss;
+            float[] uv = new float[2];
+            String[] msg = new String[5];
+            String rgxb = "RG" + isub + ",XB" + isub;
+
+            // A row that was never 'Enter'ed holds NaN
+            if (Double.IsNaN(rgval) || Double.IsNaN(xbval))
+            {
+                MessageBox.Show(rgxb + " values are NaN: Likely Z,Y point not 'Enter'ed\n");
+                return;
+            }
+
+            // Reflection coefficient Gamma = (z - 1)/(z + 1) is the u,v point of the chart; an
+            // admittance gives the same magnitude, so no reciprocal is needed
+            uv = Funcs.Rx2uv(rgval, xbval, out ierr);
+            gammamag = Math.Sqrt(uv[0] * uv[0] + uv[1] * uv[1]);
+            vswr = (1.0 + gammamag) / (1.0 - gammamag);
+            retloss = -20.0 * Math.Log10(gammamag);
+
+            msg[0] = "Scaled parameters of " + rgxb + " = " + string.Format("{0:F3}", rgval) + " + j" + string.Format("{0:F3}", xbval) + "\n\n";
+            msg[1] = "Reflection Coefficient = " + string.Format("{0:F3}", uv[0]) + " + j" + string.Format("{0:F3}", uv[1]) + "\n";
+            msg[2] = "|Reflection Coefficient| = " + string.Format("{0:F3}", gammamag) + "\n";
+            msg[3] = "Standing Wave Ratio = " + string.Format("{0:F3}", vswr) + "\n";
+            msg[4] = "Return Loss = " + string.Format("{0:F3}", retloss) + " dB\n";
+            MessageBox.Show(msg[0] + msg[1] + msg[2] + msg[3] + msg[4]);
+        }
+
         private void WndSz_click(object sender, EventArgs e)
         {
 

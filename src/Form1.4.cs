@@ -316,6 +316,237 @@ namespace SmithChartAid
             RotMeth_SelectRoot2_btn.Enabled = true;
 
         }
+
+        /// <summary>
+        /// Select Root button pressed: the chosen root of the last 'Enter' is moved to, plotted and
+        /// placed in the R,X<n+1> (or G,B<n+1>) fields.
+        ///   imeth 1: 'Rot To R,G=1 Circ' - the source point is rotated about the chart center to
+        ///            the root on the R,G=1 circle
+        ///   imeth 2: 'Mov to Rot Circ -> Rot by -Rot val' - the point is moved along its R (or G)
+        ///            circle to the root on the rotated R,G=1 circle, then the root is rotated by
+        ///            -Rot val onto the un-rotated R,G=1 circle
+        /// </summary>
+        /// <param name="iroot">root 1 or 2</param>
+        /// <param name="imeth">method 1 or 2 (see above)</param>
+        private void SelectRoot(int iroot, int imeth)
+        {
+            int use_ZY;
+            int ierr = 0;
+            int iplot = 0;
+            float rootreal, rootimag, rotang;
+            float rgc, angi, angf;
+            float[] uvsrc = new float[2];
+            float[] uvroot = new float[2];
+            float[] pixctr = new float[2];
+            float[] pixmin = new float[2];
+            float[] pixmax = new float[2];
+            float[] plotdat_rotang = new float[6];
+            string zytxt1 = "", zytxt2 = "";
+
+            // Workspace for colors, point types, line types and markers of the plot
+            Color[] zpline_color = new Color[2];
+            int[] pt_types = { 3, 1 };
+            int[] ln_types = { 3, 3 };
+            string[] zmarker = { ".", "." };
+
+            if (imeth == 1)
+            {
+                if (CheckReplotData("Rot To R,G=1 Circ -> Select Root") < 0) return;
+            }
+            else
+            {
+                if (CheckReplotData("Mov to Rot Circ -> Select Root") < 0) return;
+            }
+
+            // Get Graphics and setup
+            Graphics g_sc = this.CreateGraphics();
+            Smithplot smithplot = new Smithplot();
+
+            // Subscript n of the source point (1, 2 or 3), the result goes to n+1
+            use_ZY = Convert.ToInt32(Defs.RotMeth_ZY_Subscript);
+
+            if (iroot == 1)
+            {
+                rootreal = Convert.ToSingle(Defs.RotMeth_RealRoot1_Value);
+                rootimag = Convert.ToSingle(Defs.RotMeth_ImagRoot1_Value);
+                rotang = Convert.ToSingle(Defs.RotMeth2_RotAng1);
+            }
+            else
+            {
+                rootreal = Convert.ToSingle(Defs.RotMeth_RealRoot2_Value);
+                rootimag = Convert.ToSingle(Defs.RotMeth_ImagRoot2_Value);
+                rotang = Convert.ToSingle(Defs.RotMeth2_RotAng2);
+            }
+
+            // Source point in the color of Z,Y<n>, result in the color of Z,Y<n+1>
+            zpline_color[0] = Defs.IZclr[use_ZY - 1];
+            zpline_color[1] = Defs.IZclr[use_ZY];
+
+            // Marker types are indicated if type is a Y (ie, Z,x)
+            switch (use_ZY)
+            {
+                case 1:
+                    zytxt1 = RG1_combo.Text;
+                    zytxt2 = RG2_combo.Text;
+                    break;
+                case 2:
+                    zytxt1 = RG2_combo.Text;
+                    zytxt2 = RG3_combo.Text;
+                    break;
+                case 3:
+                    zytxt1 = RG3_combo.Text;
+                    zytxt2 = RG4_combo.Text;
+                    break;
+            }
+            if (zytxt1.StartsWith("G")) zmarker[0] = "x";
+            if (zytxt2.StartsWith("G")) zmarker[1] = "x";
+
+            switch (imeth)
+            {
+                case 1:
+                    float[] plotdat_ris = new float[3];
+                    float[] plotdat_yis = new float[3];
+
+                    // Rotate the source point about the chart center to the root (the rotation
+                    // was computed by the 'Enter'), and the radials to both points
+                    smithplot.Arc(rotang, Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value),
+                        Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value), zpline_color, pt_types,
+                        zpline_color[1], 3, g_sc, zmarker);
+                    smithplot.Radial(Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value),
+                        Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value), zpline_color[0], zpline_color[0],
+                        ln_types[0], pt_types[0], g_sc, zmarker[0]);
+                    smithplot.Radial(rootreal, rootimag, zpline_color[1], zpline_color[1],
+                        ln_types[0], pt_types[1], g_sc, zmarker[0]);
+
+                    plotdat_ris[0] = Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value);
+                    plotdat_yis[0] = Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value);
+                    plotdat_ris[1] = rootreal;
+                    plotdat_yis[1] = rootimag;
+                    plotdat_ris[2] = Single.NaN;
+                    plotdat_yis[2] = Single.NaN;
+
+                    // Clear last one done for this Z,Y<n>, if any
+                    iplot = ClearReplotData("RotToRG1CircSelectRoot", use_ZY);
+                    if (iplot == 1)
+                    {
+                        ClearPlot();
+                    }
+
+                    //Add to Replot data
+                    RotToRG1CircSelectRootData[use_ZY - 1].rotang = rotang;
+                    RotToRG1CircSelectRootData[use_ZY - 1].rvals = plotdat_ris;
+                    RotToRG1CircSelectRootData[use_ZY - 1].ivals = plotdat_yis;
+                    RotToRG1CircSelectRootData[use_ZY - 1].point_colors = zpline_color;
+                    RotToRG1CircSelectRootData[use_ZY - 1].point_types = pt_types;
+                    RotToRG1CircSelectRootData[use_ZY - 1].line_types = ln_types;
+                    RotToRG1CircSelectRootData[use_ZY - 1].arcline_type = 3;
+                    RotToRG1CircSelectRootData[use_ZY - 1].marker_types = zmarker;
+                    RotToRG1CircSelectRootData[use_ZY - 1].iroot = iroot;
+
+                    Replotdata.datatype[Replotdata.inext] = "RotToRG1CircSelectRoot";
+                    break;
+                case 2:
+                    float[] pixdata = new float[3];
+                    float[] arc1data = new float[2];
+                    float[] root = new float[2];
+                    float[] rotroot = new float[2];
+
+                    // Arc along the R (or G) circle of the source point: center r/(1+r), radius
+                    // 1/(1+r) in u,v; from the source point to the root
+                    pixmin[0] = Smithchrtdata.pix_xmin_ucirc;
+                    pixmin[1] = Smithchrtdata.pix_ymin_ucirc;
+                    pixmax[0] = Smithchrtdata.pix_xmax_ucirc;
+                    pixmax[1] = Smithchrtdata.pix_ymax_ucirc;
+                    rgc = Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value / (1.0 + Defs.RotMeth_SourcePt_Real_Value));
+                    pixctr = Funcs.UV2pix(rgc, 0.0f, pixmin, pixmax);
+                    uvsrc = Funcs.Rx2uv(Defs.RotMeth_SourcePt_Real_Value, Defs.RotMeth_SourcePt_Imag_Value, out ierr);
+                    uvroot = Funcs.Rx2uv(rootreal, rootimag, out ierr);
+                    angi = Funcs.Ang_g_Pt_360(uvsrc[0] - rgc, uvsrc[1]);
+                    angf = Funcs.Ang_g_Pt_360(uvroot[0] - rgc, uvroot[1]);
+
+                    pixdata[0] = pixctr[0];
+                    pixdata[1] = pixctr[1];
+                    pixdata[2] = Convert.ToSingle((1.0 - rgc) / Smithchrtdata.uv_per_pix);
+                    arc1data[0] = angi;
+                    arc1data[1] = angf - angi;
+                    root[0] = rootreal;
+                    root[1] = rootimag;
+
+                    smithplot.Arc2(pixdata[0], pixdata[1], pixdata[2], arc1data[0], arc1data[1],
+                        zpline_color[0], 3, g_sc);
+
+                    // Rotate the root by -Rot val onto the un-rotated R,G=1 circle
+                    rotang = Convert.ToSingle(-Defs.RotMethRG1rotang);
+                    plotdat_rotang = smithplot.Arc(rotang, rootreal, rootimag, zpline_color, pt_types,
+                        zpline_color[1], 3, g_sc, zmarker);
+                    smithplot.Radial(rootreal, rootimag, zpline_color[0], zpline_color[0], ln_types[0],
+                        pt_types[0], g_sc);
+                    smithplot.Radial(plotdat_rotang[0], plotdat_rotang[1], zpline_color[1], zpline_color[1],
+                        ln_types[1], pt_types[1], g_sc);
+                    rotroot[0] = plotdat_rotang[0];
+                    rotroot[1] = plotdat_rotang[1];
+                    rootreal = plotdat_rotang[0];
+                    rootimag = plotdat_rotang[1];
+
+                    // Clear last one done for this Z,Y<n>, if any
+                    iplot = ClearReplotData("RotToRotRG1CircSelectRoot", use_ZY);
+                    if (iplot == 1)
+                    {
+                        ClearPlot();
+                    }
+
+                    //Add to Replot data
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].pixdata = pixdata;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].arc1data = arc1data;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].arc2ang = rotang;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].root = root;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].rotroot = rotroot;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].point_colors = zpline_color;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].point_types = pt_types;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].line_types = ln_types;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].arcline_type = 3;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].marker_types = zmarker;
+                    RotToRotRG1CircSelectRootData[use_ZY - 1].iroot = iroot;
+
+                    Replotdata.datatype[Replotdata.inext] = "RotToRotRG1CircSelectRoot";
+                    break;
+                default:
+                    return;
+            }
+
+            // Set point type data in Replotdata
+            Replotdata.iZYn[Replotdata.inext] = use_ZY;
+            Replotdata.inext++;
+            if (iplot == 1)
+            {
+                Replot(g_sc);
+            }
+
+            //Insert result back into output
+            switch (use_ZY)
+            {
+                case 1:
+                    Defs.RG2_Value = rootreal;
+                    Defs.XB2_Value = rootimag;
+                    RG2_txtbx.Text = string.Format("{0:F3}", Defs.RG2_Value);
+                    XB2_txtbx.Text = string.Format("{0:F3}", Defs.XB2_Value);
+                    break;
+                case 2:
+                    Defs.RG3_Value = rootreal;
+                    Defs.XB3_Value = rootimag;
+                    RG3_txtbx.Text = string.Format("{0:F3}", Defs.RG3_Value);
+                    XB3_txtbx.Text = string.Format("{0:F3}", Defs.XB3_Value);
+                    break;
+                case 3:
+                    Defs.RG4_Value = rootreal;
+                    Defs.XB4_Value = rootimag;
+                    RG4_txtbx.Text = string.Format("{0:F3}", Defs.RG4_Value);
+                    XB4_txtbx.Text = string.Format("{0:F3}", Defs.XB4_Value);
+                    break;
+                default:
+                    break;
+            }
+        }
         /// <summary>
         /// Runs the chosen calculator operation. Only X+Y, 1/Src2 and VSWR-&gt;imp write the answer
         /// into a Dest R,G / X,B field, and only when the user has not declined the overwrite.
@@ -340,7 +571,7 @@ namespace SmithChartAid
             string LenUnitsStr;
             int ilconv = 1;  // flag to allow reactance or inductance calcs to proceed or not
             int Calc_Src1, Calc_Src2, Calc_Dest;
-            string str167, str257, str36, str37;
+            string str167, str168, str169, str257, str36, str37;
             string plss;
             string plsa;
             string jk;
@@ -406,12 +637,11 @@ namespace SmithChartAid
                         {
                             str66 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
                             str167 = "  the " + Calc_Src2_combo.Text + " fields data differs from\n";
-                            // str36 and str37 are reused as message text here. The X real and
-                            // imaginary texts were read into them above, but the X+Y case parses
-                            // them after this point.
-                            str36 = "  the " + Calc_Src2_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
-                            str37 = "  Operation uses the values in the fields.\n";
-                            MessageBox.Show(str66 + str167 + str36);
+                            // The warning has strings of its own, so the X real and imaginary
+                            // texts in str36 and str37 stay for the X+Y case below.
+                            str168 = "  the " + Calc_Src2_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
+                            str169 = "  Operation uses the values in the fields.\n";
+                            MessageBox.Show(str66 + str167 + str168);
                         }
                         calc_X = ZYnFieldData[Calc_Src2].rval;
                         calc_Y = ZYnFieldData[Calc_Src2].ival;
@@ -857,8 +1087,10 @@ namespace SmithChartAid
 
                             break;
                         case "WL":
-                            calc_cfrq = .000000000001;
-                            break;
+                            // The angle is a position in fractions of a wavelength: to degrees as
+                            // in fracWL->ang "To Gen" (180 - 720 x fraction), then as "deg".
+                            calc_Yr = 180.0 - 720.0 * calc_Yr;
+                            goto case "deg";
                         default:
                             {
                                 MessageBox.Show("Angle units are not specified");

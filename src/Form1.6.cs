@@ -15,6 +15,8 @@ namespace SmithChartAid
 
          CalcUnitsComboItems()       Set Calc panel Units combo items
 
+         RotMethPanelConfig()        Set up the Rotation Methods panel
+
          CheckReplotData()           Determine if the Replotdata array is full
 
          GetAllZYnFields()           Get the entered Z,Y<n> fields
@@ -249,6 +251,121 @@ namespace SmithChartAid
             return;
 
         }  // end of CalcPanelConfig(
+
+        /* *********************** RotMethPanelConfig *********************************************
+         * 
+         * Make the necessary changes to the Rotation Methods panel for the Rot Type selected.
+         * 
+         * User=>System   izy              0 = no Z,Y field, else Z,Y field (highest subscript)
+         *                iroots           0 = no Possible Roots fields, 1 = Possible Roots fields
+         *                iselect          0 = no Select Root buttons, 1 = Select Root buttons
+         *                                     (not enabled until the roots are 'Enter'ed)
+         *                irotval          0 = no Rot Units, Direction, Rot Val fields, 1 = fields
+         *                itorgn           0 = no To R,G<n+1> button, 1 = To R,G<n+1> button
+         *                zytitle1_str     Z,Y title line 1 string
+         *                zytitle2_str     Z,Y title line 2 string
+         *                seltitle1_str    Select Root title line 1 string
+         *                seltitle2_str    Select Root title line 2 string
+         *                rotbyval0_str    Rotate by value title line 0 string
+         *                rotbyval1_str    Rotate by value title line 1 string
+         *                rotbyval2_str    Rotate by value title line 2 string
+         *                wldefine_str     WL definition string
+         *  
+         * ***************************************************************************************/
+        public void RotMethPanelConfig(int izy, int iroots, int iselect, int irotval, int itorgn,
+                                       string zytitle1_str, string zytitle2_str,
+                                       string seltitle1_str, string seltitle2_str,
+                                       string rotbyval0_str, string rotbyval1_str,
+                                       string rotbyval2_str, string wldefine_str)
+        {
+            if (izy == 0)
+            {
+                this.RotMeth_ZY_combo.Visible = false;
+                this.RotMeth_ZY_lbl.Visible = false;
+            }
+            else
+            {
+                this.RotMeth_ZY_combo.Visible = true;
+                this.RotMeth_ZY_lbl.Visible = true;
+            }
+
+            switch (iroots)
+            {
+                case 0:
+                    this.RotMeth_RealRoot1_txtbx.Visible = false;
+                    this.RotMeth_ImagRoot1_txtbx.Visible = false;
+                    this.RotMeth_RealRoot2_txtbx.Visible = false;
+                    this.RotMeth_ImagRoot2_txtbx.Visible = false;
+                    this.RotMeth_Root1_j_lbl.Visible = false;
+                    this.RotMeth_Root2_j_lbl.Visible = false;
+                    this.RotMeth_rootarrow_lbl.Visible = false;
+                    this.RotMeth_RootTitle_lbl.Visible = false;
+                    break;
+                case 1:
+                    this.RotMeth_RealRoot1_txtbx.Visible = true;
+                    this.RotMeth_ImagRoot1_txtbx.Visible = true;
+                    this.RotMeth_RealRoot2_txtbx.Visible = true;
+                    this.RotMeth_ImagRoot2_txtbx.Visible = true;
+                    this.RotMeth_Root1_j_lbl.Visible = true;
+                    this.RotMeth_Root2_j_lbl.Visible = true;
+                    this.RotMeth_rootarrow_lbl.Visible = true;
+                    this.RotMeth_RootTitle_lbl.Visible = true;
+                    break;
+            }   // end of switch( iroots )
+
+            // The Select Root buttons wait for this Rot Type's 'Enter' to compute its roots, so a
+            // Select never acts on roots left from another Rot Type.
+            this.RotMeth_SelectRoot1_btn.Enabled = false;
+            this.RotMeth_SelectRoot2_btn.Enabled = false;
+            switch (iselect)
+            {
+                case 0:
+                    this.RotMeth_SelectRoot1_btn.Visible = false;
+                    this.RotMeth_SelectRoot2_btn.Visible = false;
+                    break;
+                case 1:
+                    this.RotMeth_SelectRoot1_btn.Visible = true;
+                    this.RotMeth_SelectRoot2_btn.Visible = true;
+                    break;
+            }   // end of switch( iselect )
+
+            switch (irotval)
+            {
+                case 0:
+                    this.RotMeth_RotUnits_combo.Visible = false;
+                    this.RotMeth_RotUnits_lbl.Visible = false;
+                    this.RotMeth_Dir_combo.Visible = false;
+                    this.RotMeth_Dir_lbl.Visible = false;
+                    this.RotMeth_RotVal_txtbx.Visible = false;
+                    this.RotMeth_RotVal_lbl.Visible = false;
+                    break;
+                case 1:
+                    this.RotMeth_RotUnits_combo.Visible = true;
+                    this.RotMeth_RotUnits_lbl.Visible = true;
+                    this.RotMeth_Dir_combo.Visible = true;
+                    this.RotMeth_Dir_lbl.Visible = true;
+                    this.RotMeth_RotVal_txtbx.Visible = true;
+                    this.RotMeth_RotVal_lbl.Visible = true;
+                    break;
+            }   // end of switch( irotval )
+
+            if (itorgn == 0)
+            { this.RotMeth_ToRGn_btn.Visible = false; }
+            else
+            { this.RotMeth_ToRGn_btn.Visible = true; }
+
+            this.RotMeth_ZY_Titlel1_lbl.Text = zytitle1_str;
+            this.RotMeth_ZY_Titlel2_lbl.Text = zytitle2_str;
+            this.RotMeth_Select_Title1_lbl.Text = seltitle1_str;
+            this.RotMeth_Select_Title2_lbl.Text = seltitle2_str;
+            this.RotMeth_RotbyVal_Title0_lbl.Text = rotbyval0_str;
+            this.RotMeth_RotbyVal_Title1_lbl.Text = rotbyval1_str;
+            this.RotMeth_RotbyVal_Title2_lbl.Text = rotbyval2_str;
+            this.RotMet_WLdefine_lbl.Text = wldefine_str;
+
+            return;
+
+        }  // end of RotMethPanelConfig(
 
         /* ******************** CalcUnitsComboItems **********************************************
          * 

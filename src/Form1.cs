@@ -427,10 +427,8 @@ namespace SmithChartAid
                                   Smithchrtdata.img_rawsz_y);
             }
 
-            // Every repaint forces the calculator operation back to the first entry and reruns its
-            // handler. As a result, any choice the user made there does not survive a repaint.
-            Calc_Op_combo.SelectedIndex = 0;
-            Calc_Op_indxchange(sender, e);
+            // Every repaint redraws the logged plot items over the chart, so they survive it.
+            Replot(objGraphics);
         }
 
         private void DrawText_ToGenToLoad()
@@ -462,6 +460,9 @@ namespace SmithChartAid
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // The calculator gets its first operation once, when the form loads.
+            Calc_Op_combo.SelectedIndex = 0;
+            Calc_Op_indxchange(sender, e);
         }
 
         private void SmithChartQues_click(object sender, EventArgs e)

@@ -1,0 +1,18 @@
+using Xunit;
+
+namespace SmithChartAid.Tests
+{
+    public class MediumTests
+    {
+        [Fact]
+        public void EnterGivesWavelength()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.EnterMedium("100", "MHz", "3", "M/sec");
+                Assert.Equal("3.000", d.Text("MedPrms_WaveLng_txtbox"));
+                Assert.Equal("M", d.Text("MedPrms_WaveLngUnits_txtbox"));
+            }
+        }
+    }
+}
