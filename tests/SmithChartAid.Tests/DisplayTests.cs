@@ -45,5 +45,46 @@ namespace SmithChartAid.Tests
                 Assert.Equal("10", d.Text("Calc_YReal_txt"));
             }
         }
+
+        [Fact]
+        public void UndoRemovesLastAndAllClearsLog()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.EnterRow(1, "1", "1");
+                d.EnterRow(2, "0.5", "-0.5");
+                d.Click("DisplayReset_Enter_btn");
+                Assert.Equal(new[] { "ZYnEnter:1" }, d.Log());
+                Assert.Equal(0.5, Defs.RG2_Value);
+                Bitmap b = Painted(d);
+                Assert.Equal(Color.Orange.ToArgb(), b.GetPixel(1056, 337).ToArgb());
+                d.Set("DisplayReset_combo", "All").Click("DisplayReset_Enter_btn");
+                Assert.Empty(d.Log());
+            }
+        }
+
+        [Fact]
+        public void LineColorChoosesChartImage()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.Set("DsplyLineColor_combo", "Black");
+                Assert.Equal(1, Smithchrtdata.chartcolortype);
+                d.Set("DsplyLineColor_combo", "Color");
+                Assert.Equal(0, Smithchrtdata.chartcolortype);
+            }
+        }
+
+        [Fact]
+        public void HelpAndCopyrightShowTheirText()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.Click("MedPrms_Ques_btn");
+                Assert.StartsWith("Medium parameters include Frequency, Velocity and Wavelength.\n", d.LastMessage);
+                d.Click("Copyright_btn");
+                Assert.StartsWith("MIT License - modified\n\nCopyright (c) 2023 sylalio", d.LastMessage);
+            }
+        }
     }
 }

@@ -38,5 +38,36 @@ namespace SmithChartAid.Tests
                 Assert.Equal("RG3,XB3 values are NaN: Likely Z,Y point not 'Enter'ed\n", d.LastMessage);
             }
         }
+
+        [Theory]
+        [InlineData("", "No R,G1 value entered\n")]
+        [InlineData("a", "R,G1 value entered is invalid\n")]
+        [InlineData("-1", "R,G values < 0 are invalid\n")]
+        public void EnterRefusesBadR(string rg, string message)
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.EnterRow(1, rg, "1");
+                Assert.Equal(message, d.LastMessage);
+                Assert.True(double.IsNaN(Defs.RG1_Value));
+                Assert.Empty(d.Log());
+            }
+        }
+
+        [Fact]
+        public void SwitchingRToGGivesReciprocal()
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.Set("RG1_txtbx", "2").Set("XB1_txtbx", "1").Set("RG1_combo", "G1");
+                Assert.Equal("0.400", d.Text("RG1_txtbx"));
+                Assert.Equal("-0.200", d.Text("XB1_txtbx"));
+                Assert.Equal("B1", d.Text("XB1_lbl"));
+                Assert.Equal(0.4, Defs.RG1_Value, 9);
+                d.Set("RG1_combo", "R1");
+                Assert.Equal("2.000", d.Text("RG1_txtbx"));
+                Assert.Equal("X1", d.Text("XB1_lbl"));
+            }
+        }
     }
 }

@@ -14,5 +14,18 @@ namespace SmithChartAid.Tests
                 Assert.Equal("M", d.Text("MedPrms_WaveLngUnits_txtbox"));
             }
         }
+
+        [Theory]
+        [InlineData("", "M/sec", "Frequency Units not selected")]
+        [InlineData("MHz", "", "Velocity Units not selected")]
+        public void EnterNeedsUnits(string funits, string vunits, string message)
+        {
+            using (FormDriver d = new FormDriver())
+            {
+                d.EnterMedium("100", funits, "3", vunits);
+                Assert.Contains(message, d.LastMessage);
+                Assert.Equal("", d.Text("MedPrms_WaveLng_txtbox"));
+            }
+        }
     }
 }
