@@ -256,11 +256,11 @@ namespace SmithChartAid
                     else rotdest = "G,B";
                     break;
                 case 2:
-                    if (RG1_combo.Text == "R2") rotdest = "R,X";  //use the RG1_combo for logic
+                    if (RG2_combo.Text == "R2") rotdest = "R,X";
                     else rotdest = "G,B";
                     break;
                 case 3:
-                    if (RG1_combo.Text == "R1") rotdest = "R,X";
+                    if (RG3_combo.Text == "R3") rotdest = "R,X";
                     else rotdest = "G,B";
                     break;
             }
@@ -407,23 +407,21 @@ namespace SmithChartAid
                     float[] plotdat_ris = new float[3];
                     float[] plotdat_yis = new float[3];
 
-                    // Rotate the source point about the chart center to the root (the rotation
-                    // was computed by the 'Enter'), and the radials to both points
-                    smithplot.Arc(rotang, Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value),
-                        Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value), zpline_color, pt_types,
-                        zpline_color[1], 3, g_sc, zmarker);
-                    smithplot.Radial(Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value),
-                        Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value), zpline_color[0], zpline_color[0],
-                        ln_types[0], pt_types[0], g_sc, zmarker[0]);
-                    smithplot.Radial(rootreal, rootimag, zpline_color[1], zpline_color[1],
-                        ln_types[0], pt_types[1], g_sc, zmarker[0]);
-
                     plotdat_ris[0] = Convert.ToSingle(Defs.RotMeth_SourcePt_Real_Value);
                     plotdat_yis[0] = Convert.ToSingle(Defs.RotMeth_SourcePt_Imag_Value);
                     plotdat_ris[1] = rootreal;
                     plotdat_yis[1] = rootimag;
                     plotdat_ris[2] = Single.NaN;
                     plotdat_yis[2] = Single.NaN;
+
+                    // Rotate the source point about the chart center to the root (the rotation
+                    // was computed by the 'Enter'), and the radials to both points
+                    smithplot.Arc(rotang, plotdat_ris[0], plotdat_yis[0], zpline_color, pt_types,
+                        zpline_color[1], 3, g_sc, zmarker);
+                    smithplot.Radial(plotdat_ris[0], plotdat_yis[0], zpline_color[0], zpline_color[0],
+                        ln_types[0], pt_types[0], g_sc, zmarker[0]);
+                    smithplot.Radial(rootreal, rootimag, zpline_color[1], zpline_color[1],
+                        ln_types[0], pt_types[1], g_sc, zmarker[0]);
 
                     // Clear last one done for this Z,Y<n>, if any
                     iplot = ClearReplotData("RotToRG1CircSelectRoot", use_ZY);

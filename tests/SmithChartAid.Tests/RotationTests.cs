@@ -162,17 +162,17 @@ namespace SmithChartAid.Tests
             using (FormDriver d = new FormDriver())
             {
                 Rotate(d, "Rot R,G=1 Circ", "Degrees", "To Load (CCW)", "90");
-                d.EnterRow(1, "0.5", "0.5", "G");
-                d.Set("RotMeth_RotTyp_combo", "Mov to Rot Circ -> Rot by -Rot val").Set("RotMeth_ZY_combo", "1");
+                d.EnterRow(2, "0.5", "0.5");
+                d.Set("RotMeth_RotTyp_combo", "Mov to Rot Circ -> Rot by -Rot val").Set("RotMeth_ZY_combo", "2");
                 d.Click("RotMeth_Enter_btn");
                 Assert.Equal("0.500", d.Text("RotMeth_RealRoot1_txtbx"));
                 Assert.Equal("1.866", d.Text("RotMeth_ImagRoot1_txtbx"));
                 Assert.Equal("0.500", d.Text("RotMeth_RealRoot2_txtbx"));
                 Assert.Equal("0.134", d.Text("RotMeth_ImagRoot2_txtbx"));
-                Assert.Equal("To G,B2", d.Text("RotMeth_ToRGn_btn"));
+                Assert.Equal("To R,X3", d.Text("RotMeth_ToRGn_btn"));
                 Assert.Equal("WL: -0.125 to gen", d.Text("RotMeth_RotbyVal_Title1_lbl"));
                 Assert.Equal("    -90.00 deg", d.Text("RotMeth_RotbyVal_Title2_lbl"));
-                Assert.Contains("RotToRotRG1CircEnter:1", d.Log());
+                Assert.Contains("RotToRotRG1CircEnter:2", d.Log());
             }
         }
 
