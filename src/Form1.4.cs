@@ -296,9 +296,7 @@ namespace SmithChartAid
             //Now store the rotate points into the desired row
             RotToRotRG1CircEnterData[izyn - 1].roots_real = junkzn;
             RotToRotRG1CircEnterData[izyn - 1].roots_imag = junkyn;
-            // This color is indexed with izyn, not izyn - 1 as in the plotting above, so a replot
-            // may use a different color than the first draw.
-            RotToRotRG1CircEnterData[izyn - 1].point_color = Defs.IZclr[izyn];
+            RotToRotRG1CircEnterData[izyn - 1].point_color = Defs.IZclr[izyn - 1];
             RotToRotRG1CircEnterData[izyn - 1].point_type = 1;
             RotToRotRG1CircEnterData[izyn - 1].marker_type = ".";
             Replotdata.datatype[Replotdata.inext] = "RotToRotRG1CircEnter";

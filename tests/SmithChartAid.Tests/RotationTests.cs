@@ -58,6 +58,7 @@ namespace SmithChartAid.Tests
                 d.EnterRow(1, "0.5", "0.5", "G");
                 d.Set("RotMeth_RotTyp_combo", "Mov to Rot Circ -> Rot by -Rot val").Set("RotMeth_ZY_combo", "1");
                 d.Click("RotMeth_Enter_btn");
+                Assert.Equal(Defs.IZclr[0], d.Get<System.Collections.Generic.List<PlotDataRotToRotRG1CircEnter>>("RotToRotRG1CircEnterData")[0].point_color);
                 d.Click("RotMeth_SelectRoot1_btn");
                 Assert.Equal("1.000", d.Text("RG2_txtbx"));
                 Assert.Equal("-2.732", d.Text("XB2_txtbx"));
