@@ -445,9 +445,8 @@ namespace SmithChartAid
                      }
                      break;
                }
-               // A zero in either part is treated as "not entered", so a purely real or purely
-               // imaginary normalized point is rejected here along with unset values.
-               if( Defs.NormConv_Real_Value == 0 || Defs.NormConv_Imag_Value == 0 )
+               // A NaN in either part marks a row that was never 'Enter'ed.
+               if( double.IsNaN( Defs.NormConv_Real_Value ) || double.IsNaN( Defs.NormConv_Imag_Value ) )
                {
                   text[3] = "R,G" + UNNConv_ZY_combo.Text + " and/or X,B" + UNNConv_ZY_combo.Text + " not valid\n\n";
                   text[4] = "  -> Was the 'Enter' button clicked in the 'Impedance (R,X) or'\n";
@@ -718,7 +717,7 @@ namespace SmithChartAid
 
       /// <summary>
       /// This redraws the blank chart straight onto the form surface, so anything drawn earlier is
-      /// erased. The Graphics object is not disposed here.
+      /// erased.
       /// </summary>
       private void ClearPlot()
       {
@@ -741,6 +740,8 @@ namespace SmithChartAid
                g.DrawImage( image, Smithchrtdata.xoffset, 0, Smithchrtdata.img_rawsz_x, Smithchrtdata.img_rawsz_y );
                break;
          }
+         image.Dispose();
+         g.Dispose();
       }
    }
 }

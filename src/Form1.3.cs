@@ -112,6 +112,7 @@ namespace SmithChartAid
                     // The image is drawn at the stored x offset and at its raw size, then the
                     // replot entries are drawn on top.
                     g_sc.DrawImage(NewImage, Smithchrtdata.xoffset, 0, Smithchrtdata.img_rawsz_x, Smithchrtdata.img_rawsz_y);
+                    NewImage.Dispose();
                     // Next step is to clear the image, Plot new image, Plot replot point data
                     Replot(g_sc);
                     break;
@@ -237,6 +238,9 @@ namespace SmithChartAid
             }
             // Replot Data, if any
             Replot(g_sc);
+            chart_color.Dispose();
+            chart_black.Dispose();
+            g_sc.Dispose();
         }
 
         /// <summary>
@@ -875,6 +879,11 @@ namespace SmithChartAid
             if (msg[1] == "")
             {
                 msg[1] = "Rotation value entered = " + RotMeth_RotVal_txtbx.Text + "\n";
+            }
+            else
+            {
+                MessageBox.Show(msg[1]);
+                return;
             }
 
             // Direction

@@ -65,6 +65,11 @@ namespace SmithChartAid
                 if (rot36err == 0) errs[1] = "Rotation value entered = " + RotMeth_RotVal_txtbx.Text + "\n";
                 rot36err = 0;
             }   //end else					
+            if (error_count > 0)
+            {
+                MessageBox.Show(errs[1]);
+                return;
+            }
 
             // If neither units choice matches, rot38dig stays 0, and the circle is drawn
             // unrotated.
@@ -129,6 +134,7 @@ namespace SmithChartAid
             // The replot runs only after the table was cleared. The new circle is already logged
             // by then, so it is redrawn with the others.
             if (rot36err == 1) Replot(newcirc);
+            newcirc.Dispose();
 
 
         }
@@ -298,7 +304,7 @@ namespace SmithChartAid
             RotToRotRG1CircEnterData[izyn - 1].roots_imag = junkyn;
             RotToRotRG1CircEnterData[izyn - 1].point_color = Defs.IZclr[izyn - 1];
             RotToRotRG1CircEnterData[izyn - 1].point_type = 1;
-            RotToRotRG1CircEnterData[izyn - 1].marker_type = ".";
+            RotToRotRG1CircEnterData[izyn - 1].marker_type = xx;
             Replotdata.datatype[Replotdata.inext] = "RotToRotRG1CircEnter";
             Replotdata.iZYn[Replotdata.inext] = izyn;
             Replotdata.inext++;
@@ -312,6 +318,7 @@ namespace SmithChartAid
             // Root selection is enabled only after valid roots are shown.
             RotMeth_SelectRoot1_btn.Enabled = true;
             RotMeth_SelectRoot2_btn.Enabled = true;
+            Rotroot.Dispose();
 
         }
 
@@ -843,7 +850,7 @@ namespace SmithChartAid
                         return;
                     }
                     try { calc_r = double.Parse(Calc_YReal_txt.Text); }
-                    catch (FormatException iserr) { call[0] = "Invalid frac of WL entered\n"; return; }
+                    catch (FormatException iserr) { MessageBox.Show("Invalid frac of WL entered\n"); return; }
                     // length = fraction × wavelength, in the Medium Parameters units. For example,
                     // 0.25 of a 2 M wavelength gives 0.50 M and about 1.64 ft.
                     calc_cb = calc_r * Defs.MedPrms_WaveLng_Value;
@@ -887,7 +894,7 @@ namespace SmithChartAid
                         return;
                     }
                     try { calc_cb = double.Parse(Calc_YReal_txt.Text); }
-                    catch (FormatException iserr) { call[0] = "Invalid Length entered\n"; return; }
+                    catch (FormatException iserr) { MessageBox.Show("Invalid Length entered\n"); return; }
                     // The length is changed to the wavelength's units before dividing. For
                     // example, 3 ft against a 1 M wavelength gives 3 × 0.3048 = 0.914.
                     switch (Calc_Units_combo.Text)
@@ -934,7 +941,7 @@ namespace SmithChartAid
                     break;
                 case "fracWL->ang":  // convert a fraction of WL to an angle in deg.
                     try { calc_r = double.Parse(Calc_YReal_txt.Text); }
-                    catch (FormatException iserr) { call[0] = "Invalid frac of WL entered\n"; return; }
+                    catch (FormatException iserr) { MessageBox.Show("Invalid frac of WL entered\n"); return; }
                     // The fraction is folded into one half-wavelength turn of the chart.
                     // IEEERemainder can return a negative value, and the next line brings that
                     // back into range.
@@ -945,9 +952,8 @@ namespace SmithChartAid
                     {
                         case "To Gen":
                             // Toward the generator the angle falls from +180 by 720 degrees per
-                            // WL, so 0.25 gives 0. A fraction of exactly 0 matches neither range
-                            // and leaves the result NaN.
-                            if (calc_r > 0.0 && calc_r <= .25) Calc_RPolarResult = (-720.0 * calc_r) + 180.0;
+                            // WL, so 0.25 gives 0.
+                            if (calc_r >= 0.0 && calc_r <= .25) Calc_RPolarResult = (-720.0 * calc_r) + 180.0;
                             if (calc_r > .25 && calc_r <= .5) Calc_RPolarResult = (-720.0 * calc_r) + 180.0;
                             Calc_AnsReal_txt.Text = string.Format("{0:F2}", Calc_RPolarResult);
                             break;
@@ -984,7 +990,7 @@ namespace SmithChartAid
                     break;
                 case "ang->fracWL":  // convert an angle in deg. to fraction of WL around the S.chart
                     try { Calc_RPolarResult = double.Parse(Calc_YReal_txt.Text); }
-                    catch (FormatException iserr) { call[0] = "Invalid Angle entered\n"; return; }
+                    catch (FormatException iserr) { MessageBox.Show("Invalid Angle entered\n"); return; }
 
                     // The sign is saved and the angle is made positive. A negative angle is then
                     // mapped to 360 minus its size, so -90 becomes 270.

@@ -398,6 +398,7 @@ namespace SmithChartAid
             {
                 Replot(g);
             }
+            g.Dispose();
 
         }
 

@@ -698,6 +698,7 @@ namespace SmithChartAid
                 // this point along with all remaining earlier operations.
                 if (prgnum == 1)
                     Replot(graph);
+                graph.Dispose();
 
             } // end of if( enterflg...
 

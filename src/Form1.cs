@@ -418,6 +418,7 @@ namespace SmithChartAid
                 objGraphics.DrawImage(formimg, Smithchrtdata.xoffset, 0.0F,
                                   Smithchrtdata.img_rawsz_x,
                                   Smithchrtdata.img_rawsz_y);
+                formimg.Dispose();
             }
             else
             {
@@ -425,6 +426,7 @@ namespace SmithChartAid
                 objGraphics.DrawImage(formimg, Smithchrtdata.xoffset, 0.0F,
                                   Smithchrtdata.img_rawsz_x,
                                   Smithchrtdata.img_rawsz_y);
+                formimg.Dispose();
             }
 
             // Every repaint redraws the logged plot items over the chart, so they survive it.
@@ -440,10 +442,13 @@ namespace SmithChartAid
             G.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             // The label text refers to the standard Smith chart convention: moving clockwise goes
             // toward the generator and counter-clockwise toward the load.
-            G.DrawString("CW:\nTo Gen", new Font("Arial", 10), Brushes.Black,
+            Font font = new Font("Arial", 10);
+            G.DrawString("CW:\nTo Gen", font, Brushes.Black,
                 new PointF(Smithchrtdata.img_xmin, Smithchrtdata.textToGen_ypos));
-            G.DrawString("CCW:\nTo Load", new Font("Arial", 10), Brushes.Black,
+            G.DrawString("CCW:\nTo Load", font, Brushes.Black,
                 new PointF(Smithchrtdata.img_xmin, Smithchrtdata.textToLoad_ypos));
+            font.Dispose();
+            G.Dispose();
         }
 
         private void StartBtn_Click(object sender, EventArgs e)
@@ -456,6 +461,9 @@ namespace SmithChartAid
             g.DrawLine(myPen, 2, 2, 400, 450);
             g.DrawEllipse(myPen, 100, 100, 7, 7);
             g.FillEllipse(myBrush, 100, 100, 7, 7);
+            myPen.Dispose();
+            myBrush.Dispose();
+            g.Dispose();
         }
 
         private void Form1_Load(object sender, EventArgs e)

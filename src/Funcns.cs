@@ -6,7 +6,7 @@ namespace SmithChartAid
     public class Funcns
     {
         /// <summary>
-        /// Draws a 3-pixel red circle centred on (x, y); the pen and brush are not disposed.
+        /// Draws a 3-pixel red circle centred on (x, y).
         /// </summary>
         public void test(float x, float y, Graphics g)
         {
@@ -17,6 +17,8 @@ namespace SmithChartAid
             x1 = x -Convert.ToSingle(1.5);
             y1 = y - Convert.ToSingle(1.5);
             g.DrawEllipse(testpen, x1, y1, 3, 3);
+            testpen.Dispose();
+            teststoshbrush.Dispose();
 
         }       
     }

@@ -16,7 +16,7 @@ namespace SmithChartAid
 
 
         /// <summary>
-        /// Nothing passed in is stored; every property keeps its default.
+        /// setup copies the center into a new array.
         /// </summary>
         public PlotDataRotRG1Circ(float[] ccpix, float crad, Color cclr, int clntyp)
         {
@@ -26,6 +26,12 @@ namespace SmithChartAid
         void setup(float[] circctr, float circrad, Color circclr, int circltyp)
         {
             float[] ccp = new float[2];
+            ccp[0] = circctr[0];
+            ccp[1] = circctr[1];
+            circctr_pix = ccp;
+            circradius_pix = circrad;
+            circcolor = circclr;
+            circlinetype = circltyp;
         }
 
         public float[] circctr_pix { get; set; }

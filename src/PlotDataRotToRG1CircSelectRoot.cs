@@ -18,7 +18,7 @@ namespace SmithChartAid
         string[] mtyps = new string[] { ".", "." };
 
         /// <summary>
-        /// Only rotang is stored; the array properties stay null and iroot stays 0.
+        /// setup copies the arrays element by element into the properties.
         /// </summary>
         public PlotDataRotToRG1CircSelectRoot(float rang, float[] rlparts, float[] imparts, Color[] pclrs, int[] ptyps, int[] ltyps, int alntyp, string[] mtyps, int ir)
         {
@@ -52,6 +52,14 @@ namespace SmithChartAid
             pp[1] = pptyps[1];
             mt[0] = mrkrtyps[0];
             mt[1] = mrkrtyps[1];
+            rvals = rpa;
+            ivals = ipa;
+            point_colors = cl;
+            line_types = lt;
+            point_types = pp;
+            arcline_type = altyp;
+            marker_types = mt;
+            iroot = irt;
             
 
         }

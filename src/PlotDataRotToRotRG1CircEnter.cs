@@ -13,17 +13,26 @@ namespace SmithChartAid
         string mtyp = ".";  /// '.' is a small dot - same value as ptyp
 
         /// <summary>
-        /// The rr and ir arguments are never read; the fields passed to setup are discarded too.
+        /// setup copies the two roots into new arrays.
         /// </summary>
         public PlotDataRotToRotRG1CircEnter(float[] rr, float[] ir, Color pclr, int ptyp, string mtyp)
         {
-            setup(rr_real, rr_imag, pclr, ptyp, mtyp);
+            setup(rr, ir, pclr, ptyp, mtyp);
         }
 
         void setup(float[] rrt, float[] irt, Color ptclr, int pttyp, string mrktyp)
         {
             float[] rr_real = new float[2];
             float[] rr_imag = new float[2];
+            rr_real[0] = rrt[0];
+            rr_real[1] = rrt[1];
+            rr_imag[0] = irt[0];
+            rr_imag[1] = irt[1];
+            roots_real = rr_real;
+            roots_imag = rr_imag;
+            point_color = ptclr;
+            point_type = pttyp;
+            marker_type = mrktyp;
         }
 
         public float[] roots_real { get; set; }

@@ -65,6 +65,16 @@ namespace SmithChartAid
             arcline_type = altyp;
             mrk_typ[0]= mrkrtyps[0];
             mrk_typ[1]= mrkrtyps[1];
+            pixdata = dat;
+            arc1data = a1dt;
+            arc2ang = ar2ang;
+            root = rt;
+            rotroot = rotrot;
+            point_colors = pclrs;
+            point_types = ptyps;
+            line_types = ltyps;
+            marker_types = mrk_typ;
+            iroot = irt;
          }  // EOF setup 
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace SmithChartAid
         string[] mtyps = new string[] { ".", "." };
 
         /// <summary>
-        /// The constructor sets only rotang; rvals, ivals and the other properties stay null, since
-        /// setup fills locals only.
+        /// setup copies the arrays element by element, so the caller's arrays are not shared.
         /// </summary>
         public PlotDataRotZYn(float rang, float[] rlparts, float[] imparts, Color[] pclrs, int[] ptyps, int alntyp, string[] mtyps)
         {
@@ -48,6 +47,12 @@ namespace SmithChartAid
             pp[1] = typs[1];
             mt[0] = mrkrtyps[0];
             mt[1] = mrkrtyps[1];
+            rvals = rpa;
+            ivals = ipa;
+            point_colors = cl;
+            point_types = pp;
+            arcline_type = altyp;
+            marker_types = mt;
 
         }
 

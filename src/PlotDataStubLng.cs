@@ -26,9 +26,9 @@ namespace SmithChartAid
 		{   Color[] pclrs= new Color[2];
             int[] ptyps= new int[2];
             string[] mrk_typ = new string[3];
-            // rotang is the property set from the angle argument. The rpart and ipart arguments
-            // reach setup but are not written to rval or ival there.
             rotang = ang;
+            rval = realpart;
+            ival = imagpart;
             pclrs[0] = clrs[0];
             pclrs[1] = clrs[1];
             ptyps[0] = typs[0];
@@ -36,6 +36,10 @@ namespace SmithChartAid
             mrk_typ[0] = mrkrtyps[0];
             mrk_typ[1]= mrkrtyps[1];
             mrk_typ[2] = mrkrtyps[2];
+            point_colors = pclrs;
+            point_types = ptyps;
+            arcline_type = altyp;
+            marker_types = mrk_typ;
          }  // EOF setup 
 
         public float rotang { get; set; }

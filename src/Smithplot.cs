@@ -39,6 +39,7 @@ namespace SmithChartAid
                     iquit = 1;
                 }
             }
+            pen_blue.Dispose();
         }
         // -------------
         // ClearPlot(g)
@@ -205,6 +206,10 @@ namespace SmithChartAid
                     } // Eof case "x"
                     
                 } // Eof switch mrkrtyp
+                pen.Dispose();
+                brush.Dispose();
+                pen3.Dispose();
+                pen2.Dispose();
                 
             } // Eof if irngflag not <0  Point is plotted, otherwise it is outside the chart
             return (rtnval);
@@ -227,9 +232,9 @@ namespace SmithChartAid
             val1 = Funcs.UV2rx(rval,ival);
             // now plot from the origin into the new point
             Smithplot spl = new Smithplot();
-            // Line type 4 is solid and extended. Point type 0 draws no point.
+            // Point type 0 draws no point.
             spl.Radial(val1[0],val1[1],
-                 linclr,linclr,4,0,g);
+                 linclr,linclr,lintyp,0,g);
         } //Eof  Radial_g_Ang
         
         //   Plots a straight line from the circle center toward the complex value rval,ival.
@@ -299,6 +304,7 @@ namespace SmithChartAid
             {
                 Pen pen = new Pen(linclr, lwidthm);
                 g.DrawLine(pen, Smithchrtdata.pix_xctr, Smithchrtdata.pix_yctr, pix_x, pix_y);
+                pen.Dispose();
             }
             else
             {
@@ -306,6 +312,7 @@ namespace SmithChartAid
                 Pen pen = new Pen(linclr, lwidthm);
                 pen.DashPattern = dashvals;
                 g.DrawLine(pen, Smithchrtdata.pix_xctr, Smithchrtdata.pix_yctr, pix_x, pix_y);
+                pen.Dispose();
             }
         } // EOF Radial Smith Chart with marker type
 
@@ -377,12 +384,14 @@ namespace SmithChartAid
             if (lintyp % 2 == 0)
             {   Pen pen1 = new Pen(linclr, arc_width);
                 g.DrawArc(pen1, x, y, dia_pix, dia_pix, s1, tmpx);
+                pen1.Dispose();
             }
             else
             {   float[] dashvals = { 4, 4 };
                 Pen pen2 = new Pen(linclr, arc_width);
                 pen2.DashPattern = dashvals;
                 g.DrawArc(pen2, x, y, dia_pix, dia_pix, s1, tmpx);
+                pen2.Dispose();
             }
             // Types 2 and 3 draw an arrowhead at the rotated end. Types above 3 instead draw the
             // text in mrkrtyps[2], so mrkrtyps then needs three elements.
@@ -400,13 +409,16 @@ namespace SmithChartAid
                 {
                     g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
                     // The label is moved 15 px left of the arrow tip.
-                    g.DrawString(mrkrtyps[2], new Font("Arial", 10, FontStyle.Bold), Brushes.Black, new PointF(new_UVp1[0] - 15, new_UVp1[1]));
+                    Font font = new Font("Arial", 10, FontStyle.Bold);
+                    g.DrawString(mrkrtyps[2], font, Brushes.Black, new PointF(new_UVp1[0] - 15, new_UVp1[1]));
+                    font.Dispose();
                 }
                 if (lintyp < 4)
                 {
                     Pen pen3 = new Pen(linclr, arrow_armwidth);
                     g.DrawLine(pen3, new_UVp1[0], new_UVp1[1], new_UVp2[0], new_UVp2[1]);
                     g.DrawLine(pen3, new_UVp1[0], new_UVp1[1], new_UVp3[0], new_UVp3[1]);
+                    pen3.Dispose();
                 }
             }
 
@@ -461,6 +473,7 @@ namespace SmithChartAid
             {
                 Pen pen1 = new Pen(linclr, arc_width);
                 g.DrawArc(pen1, x, y, dia_pix, dia_pix, s1, -angsweep);
+                pen1.Dispose();
             }
             else
             {
@@ -468,6 +481,7 @@ namespace SmithChartAid
                 Pen pen2 = new Pen(linclr, arc_width);
                 pen2.DashPattern = dashvals;
                 g.DrawArc(pen2, x, y, dia_pix, dia_pix, s1, -angsweep);
+                pen2.Dispose();
             }
             // only add the arrowheads if linetyp is 2 or more
             if (lintyp >=2)
@@ -487,6 +501,7 @@ namespace SmithChartAid
                 Pen pen3 = new Pen(linclr, arrow_armwidth);
                 g.DrawLine(pen3, new_UVp1[0], new_UVp1[1], new_UVp2[0], new_UVp2[1]);
                 g.DrawLine(pen3, new_UVp1[0], new_UVp1[1], new_UVp3[0], new_UVp3[1]);
+                pen3.Dispose();
 
             }
         } //Eof public void Arc2
@@ -506,12 +521,14 @@ namespace SmithChartAid
             {
                 Pen pen1 = new Pen(linclr, arc_width);
                 g.DrawArc(pen1, rx, ry, diap, diap, 0, 360);
+                pen1.Dispose();
             }
             else
             {   float[] dashvals = { 4, 4 };
                 Pen pen2 = new Pen(linclr, arc_width);
                 pen2.DashPattern = dashvals;
                 g.DrawArc(pen2, rx, ry, diap, diap, 0, 360);
+                pen2.Dispose();
             }
         } //Eof public void Circle
         //------------------------------------
@@ -534,7 +551,7 @@ namespace SmithChartAid
             Smithchrtdata.img_rawsz_x = sz;
             Smithchrtdata.img_rawsz_y =  sz;
             Smithchrtdata.img_xmax = mfact * uxm+Smithchrtdata.xoffset;
-            Smithchrtdata.img_xmin = ux+Smithchrtdata.xoffset;
+            Smithchrtdata.img_xmin = mfact * ux+Smithchrtdata.xoffset;
             Smithchrtdata.img_ymax = mfact * uym;
             Smithchrtdata.img_ymin = mfact * uy;
             Smithchrtdata.pix_xmin_ucirc = mfact * pix_x_u+Smithchrtdata.xoffset;

@@ -7,8 +7,7 @@ namespace SmithChartAid
         float[] parm2 = new float[2] { 1.0F, 1.0F };
 
         /// <summary>
-        /// Stores nothing; setup copies into local arrays that are discarded, and the properties
-        /// stay null.
+        /// setup copies both arrays into new arrays for testprm1 and testprm2.
         /// </summary>
         public TestObj(float[] parm1, float[] parm2)
         {
@@ -24,6 +23,8 @@ namespace SmithChartAid
             parm3[1] = prm1[1];
             parm4[0] = prm2[0];
             parm4[1] = prm2[1];
+            testprm1 = parm3;
+            testprm2 = parm4;
             
         }
 

@@ -158,6 +158,9 @@ namespace SmithChartAid.Tests
                 Assert.Equal("0.125", d.Text("Calc_AnsReal_txt"));
                 // One radial slot: the second radial replaces the first.
                 Assert.Equal(new[] { "WLang:1" }, d.Log());
+                // A fraction of 0 toward the generator is 180 degrees.
+                Calc(d, "fracWL->ang", "0", "To Gen");
+                Assert.Equal("180.00", d.Text("Calc_AnsReal_txt"));
             }
         }
 

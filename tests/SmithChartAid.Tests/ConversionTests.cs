@@ -56,6 +56,11 @@ namespace SmithChartAid.Tests
                 Assert.Equal("55.902", d.Text("UNNConv_OutputMag_txtbx"));
                 Assert.Equal("39.789nH", d.Text("UNNConv_IndCap_txtbx"));
                 Assert.Equal("Output: Unnormalized Impedance", d.Text("UNNConv_IO_lbl"));
+                // A purely resistive point is converted too.
+                d.EnterRow(1, "1", "0");
+                Convert(d, "Norm", null, null);
+                Assert.Equal("50.000", d.Text("UNNConv_Real_txtbx"));
+                Assert.Equal("0.000", d.Text("UNNConv_Imag_txtbx"));
             }
         }
 

@@ -105,6 +105,11 @@ namespace SmithChartAid.Tests
                 Rotate(d, "Rot Z,Y", "Wavelen Frac", "To Gen (CW)", "0.125");
                 Assert.Equal("Z,Y not selected\n", d.LastMessage);
                 Assert.Equal(new[] { "ZYnEnter:1" }, d.Log());
+                // No rotation value: refused, nothing rotated with an old value.
+                d.Set("RotMeth_ZY_combo", "1");
+                Rotate(d, "Rot Z,Y", "Wavelen Frac", "To Gen (CW)", "");
+                Assert.Equal("No Rotation value entered\n", d.LastMessage);
+                Assert.Equal(new[] { "ZYnEnter:1" }, d.Log());
             }
         }
 
@@ -153,6 +158,10 @@ namespace SmithChartAid.Tests
                 // Three circles at most: the fourth starts over.
                 Rotate(d, "Rot R,G=1 Circ", "Degrees", "To Gen (CW)", "45");
                 Rotate(d, "Rot R,G=1 Circ", "Degrees", "To Gen (CW)", "30");
+                Assert.Equal(new[] { "RotRG1Circ:1" }, d.Log());
+                // A rotation value that does not parse draws and logs no circle.
+                Rotate(d, "Rot R,G=1 Circ", "Degrees", "To Gen (CW)", "abc");
+                Assert.Equal("Rotation value entered is invalid\n", d.LastMessage);
                 Assert.Equal(new[] { "RotRG1Circ:1" }, d.Log());
             }
         }
