@@ -15,8 +15,8 @@ namespace SmithChartAid
             int j;             //loop variables for plotting
             string[] errs = new string[7] { "", "", "", "", "", "", "" };             //display message string array
             int error_count = 0;  //counter.
-            int rot36err = 0;     //invalid entry flag, then replot flag
-            double rot38dig = 0;
+            int iflag = 0;     //invalid entry flag, then replot flag
+            double rotang = 0;
             int ichg;
             float[] circ_ctr = new float[2];     //center of the new circle in pixels
             float[] ucirc_left = new float[2];
@@ -58,12 +58,12 @@ namespace SmithChartAid
                 {
                     errs[1] = "Rotation value entered is invalid\n";
                     error_count++;
-                    rot36err = 1;
+                    iflag = 1;
                 }
-                // rot36err is reset right after this, so later in the method it only marks that
+                // iflag is reset right after this, so later in the method it only marks that
                 // the tables were cleared and a replot is needed.
-                if (rot36err == 0) errs[1] = "Rotation value entered = " + RotMeth_RotVal_txtbx.Text + "\n";
-                rot36err = 0;
+                if (iflag == 0) errs[1] = "Rotation value entered = " + RotMeth_RotVal_txtbx.Text + "\n";
+                iflag = 0;
             }   //end else					
             if (error_count > 0)
             {
@@ -71,7 +71,7 @@ namespace SmithChartAid
                 return;
             }
 
-            // If neither units choice matches, rot38dig stays 0, and the circle is drawn
+            // If neither units choice matches, rotang stays 0, and the circle is drawn
             // unrotated.
             switch (RotMeth_RotUnits_combo.Text)
             {
@@ -79,22 +79,22 @@ namespace SmithChartAid
                     // One wavelength fraction maps to 720 degrees on the chart, so 0.125 WL gives
                     // 90 degrees. Direction is -1 toward the generator and +1 toward the load, so
                     // 0.125 WL to the generator gives -90.
-                    rot38dig = Defs.RotMeth_RotVal_Value * 720.0 * Defs.RotMeth_Direction_Value;
+                    rotang = Defs.RotMeth_RotVal_Value * 720.0 * Defs.RotMeth_Direction_Value;
                     break;
                 case "Degrees":
-                    rot38dig = Defs.RotMeth_RotVal_Value * Defs.RotMeth_Direction_Value;
+                    rotang = Defs.RotMeth_RotVal_Value * Defs.RotMeth_Direction_Value;
                     break;
             }
             // The signed angle is stored here so RotMeth4EnterTyp can rotate points by the same
             // angle that drew this circle.
-            Defs.RotMethRG1rotang = rot38dig;
+            Defs.RotMethRG1rotang = rotang;
 
 
             // Find the center of new circle
             double[] rot_cirs = new double[4];
             // Returns four values: [0],[1] are the circle center in chart (u,v) units, and [2],[3]
             // are the same center in pixels.
-            rot_cirs = Funcs.rot_req1_smithcircle(rot38dig, ucirc_left, ucirc_right);
+            rot_cirs = Funcs.rot_req1_smithcircle(rotang, ucirc_left, ucirc_right);
             Defs.RotMethRG1CircUctr = rot_cirs[0];
             Defs.RotMethRG1CircVctr = rot_cirs[1];
             circ_ctr[0] = Convert.ToSingle(rot_cirs[2]);
@@ -117,7 +117,7 @@ namespace SmithChartAid
                 }
                 Replotdata.RotRG1CircEntryNum = 1;  //start over to remove dups
                 ClearPlot();
-                rot36err = 1;
+                iflag = 1;
             }
             ichg = Replotdata.RotRG1CircEntryNum - 1;
             // The array itself is stored, not a copy. circ_ctr is created fresh on each call, so
@@ -133,7 +133,7 @@ namespace SmithChartAid
             Replotdata.inext++;
             // The replot runs only after the table was cleared. The new circle is already logged
             // by then, so it is redrawn with the others.
-            if (rot36err == 1) Replot(newcirc);
+            if (iflag == 1) Replot(newcirc);
             newcirc.Dispose();
 
 
@@ -144,10 +144,10 @@ namespace SmithChartAid
         /// </summary>
         private void RotMeth4EnterTyp(object sender, EventArgs e)
         {
-            string[] g = new string[7] { "", "", "", "", "", "", "" };  //message strings for display 
+            string[] msg = new string[7] { "", "", "", "", "", "", "" };  //message strings for display 
             string zyn = "", fstrng = "";  //message strings for display 
             int izyn = 0;     //R,G subscript 1..4; izyn - 1 is the index into the data arrays.
-            string BVALSTRING = "";
+            string valstrng = "";
             string xx = ".";    //marker, changed to "x" for admittance (G) values
             string rotdest = "";    // "R,X" or "G,B"
             double rotang, rot4;
@@ -159,7 +159,7 @@ namespace SmithChartAid
             if (CheckReplotData("Mov to Rot Circ -> Rot by -Rot val") < 0) return;
 
             //Get R,G number and check for its being specified.
-            g[0] = "R,G = " + RotMeth_ZY_combo.Text + "\n";
+            msg[0] = "R,G = " + RotMeth_ZY_combo.Text + "\n";
 
             if (RotMeth_ZY_combo.Text == "") // nothing specified?  exit
             {
@@ -208,12 +208,12 @@ namespace SmithChartAid
             //...check for zero values
             if (realval == 0.0 || imagval == 0.0)
             {
-                BVALSTRING = string.Format("{0:F2}", realval);
+                valstrng = string.Format("{0:F2}", realval);
                 fstrng = string.Format("{0:F2}", imagval);
-                g[1] = "Warning: R,G" + zyn + "= " + BVALSTRING + ", and X,B" + zyn + "= " + fstrng + "\n";
-                g[2] = " Be sure that the R,G" + zyn + "and X,B" + zyn + "are specified.\n";
-                g[3] = " Continue with these values? ";
-                if (MessageBox.Show(g[1] + g[2] + g[3], "Warning", MessageBoxButtons.YesNo) == DialogResult.No) return;
+                msg[1] = "Warning: R,G" + zyn + "= " + valstrng + ", and X,B" + zyn + "= " + fstrng + "\n";
+                msg[2] = " Be sure that the R,G" + zyn + "and X,B" + zyn + "are specified.\n";
+                msg[3] = " Continue with these values? ";
+                if (MessageBox.Show(msg[1] + msg[2] + msg[3], "Warning", MessageBoxButtons.YesNo) == DialogResult.No) return;
             }
 
             //save the values in case it is desired to return them to the selections.
@@ -272,8 +272,8 @@ namespace SmithChartAid
             }
             //Beginning to show destination values for rotation
             ireswrot = izyn + 1;
-            BVALSTRING = string.Format("{0:F0}", ireswrot);
-            RotMeth_ToRGn_btn.Text = "To " + rotdest + BVALSTRING;  //This is readback into the To Redn button message
+            valstrng = string.Format("{0:F0}", ireswrot);
+            RotMeth_ToRGn_btn.Text = "To " + rotdest + valstrng;  //This is readback into the To Redn button message
             RotMeth_RotbyVal_Title0_lbl.Text = "  Rotate Root by";
             RotMeth_RotbyVal_Title1_lbl.Text = "WL: " + string.Format("{0:F3}", FracWLRotGot) + " " + FracWLRotDir;
             RotMeth_RotbyVal_Title2_lbl.Text = "    " + string.Format("{0:F2}", -rotang) + " deg";
@@ -568,21 +568,21 @@ namespace SmithChartAid
             int ichg1 = 0;  //replot flag
             int iwlang;     //index into the WLang data
             int i;
-            string[] call = new string[5] { "", "", "", "", "" };
-            string str66 = "";
-            string str165, str166;
+            string[] lines = new string[5] { "", "", "", "", "" };
+            string line1 = "";
+            string caption, message;
             string LenUnitsStr;
             int ilconv = 1;  // flag to allow reactance or inductance calcs to proceed or not
             int Calc_Src1, Calc_Src2, Calc_Dest;
-            string str167, str168, str169, str257, str36, str37;
-            string plss;
-            string plsa;
+            string line2, line3, line4, calc_op, xreal_str, ximag_str;
+            string yreal_str;
+            string yimag_str;
             string jk;
 
             //Get values of Src1_combo, Src2_combo, Dest_combo,  Calc_Op_combo
             GetAllZYnFields(); //subscripted fields.
 
-            str257 = Calc_Op_combo.Text;
+            calc_op = Calc_Op_combo.Text;
             jk = "";
 
             Calc_Src1 = Calc_Src1_combo.SelectedIndex;
@@ -590,24 +590,24 @@ namespace SmithChartAid
             Calc_Dest = Calc_Dest_combo.SelectedIndex;
 
             //Also read Calc_Src1_XImag_txt and Calc_Src2_YImag_txt.
-            str36 = Calc_XReal_txt.Text;
-            str37 = Calc_XImag_txt.Text;
-            plss = Calc_YReal_txt.Text;
-            plsa = Calc_YImag_txt.Text;
+            xreal_str = Calc_XReal_txt.Text;
+            ximag_str = Calc_XImag_txt.Text;
+            yreal_str = Calc_YReal_txt.Text;
+            yimag_str = Calc_YImag_txt.Text;
             Graphics newcirc3 = CreateGraphics();
             Smithplot newplot3 = new Smithplot();
 
             //Do some basic checks first
 
-            if ((str257 == "cap->reac") || (str257 == "ind->reac"))  //only need capacitance or ind value to operate on and a frequency
+            if ((calc_op == "cap->reac") || (calc_op == "ind->reac"))  //only need capacitance or ind value to operate on and a frequency
             {
                 if (Verify_MedPrms("frequency", 0) < 0)
                 {
 
-                    call[0] = "A valid frequency must be 'Enter'ed\n";
-                    call[1] = "in the Medium Parameters panel area\n";
-                    call[2] = "to compute capacitive reactance";
-                    for (i = 0; i <= 2; i++) jk += call[i];
+                    lines[0] = "A valid frequency must be 'Enter'ed\n";
+                    lines[1] = "in the Medium Parameters panel area\n";
+                    lines[2] = "to compute capacitive reactance";
+                    for (i = 0; i <= 2; i++) jk += lines[i];
                     MessageBox.Show(jk);
                     return;
                 }
@@ -625,9 +625,9 @@ namespace SmithChartAid
                     }
                     if (Calc_Src2_combo.Text == "Manual")
                     {
-                        try { calc_X = double.Parse(plss); }
+                        try { calc_X = double.Parse(yreal_str); }
                         catch (FormatException iserr) { MessageBox.Show("Y Real value entered is invalid\n"); return; }
-                        try { calc_Y = double.Parse(plsa); }
+                        try { calc_Y = double.Parse(yimag_str); }
                         catch (FormatException dotrap) { MessageBox.Show("Y Imaginary value entered is invalid\n"); return; }
                     }
                     else
@@ -638,13 +638,13 @@ namespace SmithChartAid
                         if ((ZYnFieldData[Calc_Src2].rval != ZYnPtData[Calc_Src2].rval) ||
                        (ZYnFieldData[Calc_Src2].ival != ZYnPtData[Calc_Src2].ival))
                         {
-                            str66 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
-                            str167 = "  the " + Calc_Src2_combo.Text + " fields data differs from\n";
+                            line1 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
+                            line2 = "  the " + Calc_Src2_combo.Text + " fields data differs from\n";
                             // The warning has strings of its own, so the X real and imaginary
-                            // texts in str36 and str37 stay for the X+Y case below.
-                            str168 = "  the " + Calc_Src2_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
-                            str169 = "  Operation uses the values in the fields.\n";
-                            MessageBox.Show(str66 + str167 + str168);
+                            // texts in xreal_str and ximag_str stay for the X+Y case below.
+                            line3 = "  the " + Calc_Src2_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
+                            line4 = "  Operation uses the values in the fields.\n";
+                            MessageBox.Show(line1 + line2 + line3);
                         }
                         calc_X = ZYnFieldData[Calc_Src2].rval;
                         calc_Y = ZYnFieldData[Calc_Src2].ival;
@@ -664,9 +664,9 @@ namespace SmithChartAid
                 case "X+Y":  //Sum the two selected Z or Y variables,(manual compatible)
                     if (Calc_Src1_combo.Text == "Manual")   //(manual compatible)
                     {
-                        try { calc_Xr = double.Parse(str36); }
+                        try { calc_Xr = double.Parse(xreal_str); }
                         catch (FormatException iserr) { MessageBox.Show("X Real value entered is invalid\n"); return; }
-                        try { calc_Xi = double.Parse(str37); }
+                        try { calc_Xi = double.Parse(ximag_str); }
                         catch (FormatException dotrap) { MessageBox.Show("X Imaginary value entered is invalid\n"); return; }
                     }
                     else
@@ -674,11 +674,11 @@ namespace SmithChartAid
                         if ((ZYnFieldData[Calc_Src1].rval != ZYnPtData[Calc_Src1].rval) ||
                              (ZYnFieldData[Calc_Src1].ival != ZYnPtData[Calc_Src1].ival))
                         {
-                            str66 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
-                            str167 = "  the " + Calc_Src1_combo.Text + " fields data differs from\n";
-                            str36 = "  the " + Calc_Src1_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
-                            str37 = "  Operation uses the values in the fields.\n";
-                            MessageBox.Show(str66 + str167 + str36);
+                            line1 = "Warning: In the Imped (R,X) or Admit (G,B) panel,\n";
+                            line2 = "  the " + Calc_Src1_combo.Text + " fields data differs from\n";
+                            line3 = "  the " + Calc_Src1_combo.Text + " value 'Enter'ed (i.e., plotted)\n";
+                            line4 = "  Operation uses the values in the fields.\n";
+                            MessageBox.Show(line1 + line2 + line3);
                         }
                         calc_Xr = ZYnFieldData[Calc_Src1].rval;
                         calc_Xi = ZYnFieldData[Calc_Src1].ival;
@@ -689,9 +689,9 @@ namespace SmithChartAid
                     if ((Calc_Src1_combo.Text != "Manual") && (Calc_Src2_combo.Text != "Manual") &&
                          (ZYnFieldData[Calc_Src1].type != ZYnFieldData[Calc_Src2].type)) //Check that types are similar
                     {
-                        str66 = "Error: Src1 and Src2 must be the same type\n";
-                        str167 = "  (i.e., impedance or admittance)";
-                        MessageBox.Show(str66 + str167);  //This check for function is NOT done on Manual entries.
+                        line1 = "Error: Src1 and Src2 must be the same type\n";
+                        line2 = "  (i.e., impedance or admittance)";
+                        MessageBox.Show(line1 + line2);  //This check for function is NOT done on Manual entries.
                         return;
                     }
 
@@ -708,24 +708,24 @@ namespace SmithChartAid
                     // four Dest rows written at the end.
                     if ((Calc_Dest == Calc_Src1) && (Calc_Dest != 4))
                     {
-                        str66 = "Dest and Src1 are both set for " + Calc_Dest_combo.Text + ".\n";
-                        str167 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
-                        str36 = "panel will be overwritten!\n";
-                        str37 = "  Continue the operation (Yes or No)?.\n";
-                        str166 = str66 + str167 + str36 + str37;
-                        str165 = "Warning!";
-                        if (MessageBox.Show(str166, str165, MessageBoxButtons.YesNo,
+                        line1 = "Dest and Src1 are both set for " + Calc_Dest_combo.Text + ".\n";
+                        line2 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
+                        line3 = "panel will be overwritten!\n";
+                        line4 = "  Continue the operation (Yes or No)?.\n";
+                        message = line1 + line2 + line3 + line4;
+                        caption = "Warning!";
+                        if (MessageBox.Show(message, caption, MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.No) icontinue = 0;
                     }
                     if ((Calc_Dest == Calc_Src2) && (Calc_Dest != 4))
                     {
-                        str66 = "Dest and Src2 are both set for " + Calc_Dest_combo.Text + ".\n";
-                        str167 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
-                        str36 = "panel will be overwritten!\n";
-                        str37 = "  Continue the operation (Yes or No)?.\n";
-                        str166 = str66 + str167 + str36 + str37;
-                        str165 = "Warning!";
-                        if (MessageBox.Show(str166, str165, MessageBoxButtons.YesNo,
+                        line1 = "Dest and Src2 are both set for " + Calc_Dest_combo.Text + ".\n";
+                        line2 = Calc_Dest_combo.Text + " in the Imped (R,X) or Admit (G,B) \n";
+                        line3 = "panel will be overwritten!\n";
+                        line4 = "  Continue the operation (Yes or No)?.\n";
+                        message = line1 + line2 + line3 + line4;
+                        caption = "Warning!";
+                        if (MessageBox.Show(message, caption, MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.No) icontinue = 0;
                     }
 
