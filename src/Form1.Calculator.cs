@@ -374,7 +374,7 @@ namespace SmithChartAid
             // again.
             Graphics g = this.CreateGraphics();
             Smithplot plotobj = new Smithplot();
-            plotobj.Circle((float)Smithchrtdata.pix_xctr, (float)Smithchrtdata.pix_yctr, radiuspix, Color.Aqua,0,g);
+            plotobj.Circle(Smithchrtdata.pix_xctr, Smithchrtdata.pix_yctr, radiuspix, Color.Aqua,0,g);
             Replotdata.VSWRCircNum++;
 
             // VSWRCircNum has already been increased for this circle, so its slot index is one

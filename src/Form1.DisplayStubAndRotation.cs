@@ -97,7 +97,7 @@ namespace SmithChartAid
                     }
                     else
                     {
-                        intImageBase = Convert.ToInt32(0);
+                        intImageBase = 0;
                     }
                     smithplot.Aid2FindChartLimits(intImageBase, imgVert, g_sc);
                     break;
@@ -703,8 +703,8 @@ namespace SmithChartAid
 
             ina = Replotdata.StubLngNum - 1;
 
-            StubLngData[ina].rotang = Convert.ToSingle(stub_len[1]);
-            StubLngData[ina].rval = Convert.ToSingle(0);
+            StubLngData[ina].rotang = stub_len[1];
+            StubLngData[ina].rval = 0;
             StubLngData[ina].ival = Convert.ToSingle(z_re_im[1]);
             StubLngData[ina].point_colors = cclrs;
             StubLngData[ina].point_types = pttyps;

@@ -52,7 +52,7 @@ namespace SmithChartAid
                 {
                     // The text is parsed as float and then widened, so the stored value carries
                     // only float precision.
-                    Defs.RotMeth_RotVal_Value = (double)float.Parse(RotMeth_RotVal_txtbx.Text);
+                    Defs.RotMeth_RotVal_Value = float.Parse(RotMeth_RotVal_txtbx.Text);
                 }
                 catch (FormatException ferr)  //be able to handle and switch out of all of these error modes.
                 {

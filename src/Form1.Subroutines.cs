@@ -778,7 +778,7 @@ namespace SmithChartAid
                 return Znval;
             }
 
-            Znval[2] = Convert.ToDouble(isubscrpt);
+            Znval[2] = isubscrpt;
 
             switch (isubscrpt)
             {

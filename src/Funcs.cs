@@ -107,9 +107,9 @@ namespace SmithChartAid
             double angmid = 0.0;
 
 
-            double arw_height = (double)arrowparms[0];
-            double arw_width = (double)arrowparms[1];
-            double arw_width_center = (double)arrowparms[2];
+            double arw_height = arrowparms[0];
+            double arw_width = arrowparms[1];
+            double arw_width_center = arrowparms[2];
 
             double angn;
             double arw_rotang;
@@ -160,35 +160,35 @@ namespace SmithChartAid
 
             double angmidr = angmid*(Math.PI/180.0);
             
-            double arwx_x = (double) arcradius*Math.Cos(angmidr);
-            double arwx_y = (double)arcradius*Math.Sin(angmidr);
+            double arwx_x = arcradius*Math.Cos(angmidr);
+            double arwx_y = arcradius*Math.Sin(angmidr);
 
             // tanph is the slope of the radius; the normal to it gives the tangent line used to
             // step the arrow along.
             double tanph = (Math.Sin(angmidr)/Math.Cos(angmidr));
-            double tanxl = ((double)arcradius*(Math.Sin(angmidr) + Math.Cos(angmidr)*Math.Cos(angmidr)/Math.Sin(angmidr)));
+            double tanxl = (arcradius*(Math.Sin(angmidr) + Math.Cos(angmidr)*Math.Cos(angmidr)/Math.Sin(angmidr)));
             // XShift picks which way along the tangent the arrow points, flipping between the
             // lower and upper half of the circle and with sweep direction.
-            if(System.Convert.ToDouble(idir) > 0.0)
+            if(idir > 0)
             {
                 if((angmid > 180.0) && (angmid <= 360.0))
                 {
-                    XShift = (float)1.0;
+                    XShift = 1.0F;
                 }
                 else
                 {
-                    XShift = (float)(-1.0);
+                    XShift = -1.0F;
                 }
             }
             else
             {
                 if((angmid > 180.0) && (angmid <= 360.0))
                 {
-                    XShift = (float)(-1.0);
+                    XShift = -1.0F;
                 }
                 else
                 {
-                    XShift = (float)1.0;
+                    XShift = 1.0F;
                 }
             }
             double wxl = arwx_x + XShift;
@@ -226,10 +226,10 @@ namespace SmithChartAid
             //// fill up coords
             coor_out_tplates_arw[0] = Convert.ToSingle(arwx_x);
             coor_out_tplates_arw[1] = Convert.ToSingle(arwx_y);
-            coor_out_tplates_arw[2] = Convert.ToSingle(arwxr);
-            coor_out_tplates_arw[3] = Convert.ToSingle(arwyr);
-            coor_out_tplates_arw[4] = Convert.ToSingle(arwxrc);
-            coor_out_tplates_arw[5] = Convert.ToSingle(arwyrc);
+            coor_out_tplates_arw[2] = arwxr;
+            coor_out_tplates_arw[3] = arwyr;
+            coor_out_tplates_arw[4] = arwxrc;
+            coor_out_tplates_arw[5] = arwyrc;
 
             return coor_out_tplates_arw; //[tip, outer arrow point, center arrow point]
         }
@@ -548,7 +548,7 @@ namespace SmithChartAid
             // rsq is u^2 + v^2 of the input point; the point is placed on the g = 1 circle (u -
             // 0.5)^2 + v^2 = 0.25 at u = rsq, so the same reflection magnitude is kept along the
             // rotation.
-            rsq = Math.Pow(Math.Sqrt(Math.Pow(Convert.ToDouble(uvc[0]),2.0) + Math.Pow(Convert.ToDouble(uvc[1]),2.0)),2.0);
+            rsq = Math.Pow(Math.Sqrt(Math.Pow(uvc[0],2.0) + Math.Pow(uvc[1],2.0)),2.0);
             u1 = Convert.ToSingle(rsq);
             // When rsq falls outside 0..1 the square root gives NaN.
             v1 = Convert.ToSingle(Math.Sqrt(0.25 - Math.Pow(rsq-0.5,2)));
@@ -602,8 +602,8 @@ namespace SmithChartAid
             pmax[1] = Smithchrtdata.pix_ymax_ucirc;
 
             d1 = rot_req1_smithcircle(ang_deg, pmin,  pmax);
-            rval1 = (double)d1[0];
-            ival1 = (double)d1[1];
+            rval1 = d1[0];
+            ival1 = d1[1];
             // The constant-r circle is centred at r/(1+r) with radius 1/(1+r); subtracting it from
             // the rotated circle gives a line u = V*v + A, which is substituted into the r circle
             // to get the quadratic in v.
@@ -651,8 +651,8 @@ namespace SmithChartAid
 
             d1[0] = u;
             d1[1] = v;
-            d1[2] = Convert.ToDouble(pxy[0]);
-            d1[3] = Convert.ToDouble(pxy[1]);
+            d1[2] = pxy[0];
+            d1[3] = pxy[1];
 
 
             return d1;
@@ -848,8 +848,8 @@ namespace SmithChartAid
             rx_out[0] = Convert.ToSingle(u);
             rx_out[1] = Convert.ToSingle(v);
 
-            double U = Convert.ToDouble(us);
-            double V = Convert.ToDouble(vs);
+            double U = us;
+            double V = vs;
 
             if((U > 1.0) || (U < -1.0))
             {

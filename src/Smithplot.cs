@@ -29,7 +29,7 @@ namespace SmithChartAid
                 }
                 else
                 {
-                    g.DrawLine(pen_blue, (float)Smithchrtdata.img_xmin+2, (float)ilineloc, (float)Smithchrtdata.img_xmin+900, (float)ilineloc);
+                    g.DrawLine(pen_blue, Smithchrtdata.img_xmin+2, ilineloc, Smithchrtdata.img_xmin+900, ilineloc);
                 }
                 string lnum = $"{ilineloc:F0}";
                 ilineloc = ilineloc + inc;
@@ -286,7 +286,7 @@ namespace SmithChartAid
             {   // Angle for the point
                  double just_arctan = Funcs.Ang_g_Pt_360(val1[2], val1[3]);
                 // convert to rad
-                double ang_rad = (double)(0.017453292519943295 * Convert.ToDouble(just_arctan));
+                double ang_rad = (Math.PI / 180.0) * just_arctan;
                 u = Convert.ToSingle(Math.Cos(ang_rad));
                 v = Convert.ToSingle(Math.Sin(ang_rad));
                 // ux is the image half-width divided by the unit-circle half-width in pixels. For
@@ -357,8 +357,8 @@ namespace SmithChartAid
             if (rval == 0) { rval = Convert.ToSingle(0.000001); }
             // measurement point
             val1 = Funcs.Rx2pix(rval, ival, pixmin, pixmax, out irngflag);
-            rtmp = Convert.ToDouble(val1[2]);
-            ietmp = Convert.ToDouble(val1[3]);// y or v value of the data point
+            rtmp = val1[2];
+            ietmp = val1[3];// y or v value of the data point
             r = Convert.ToSingle(Math.Sqrt(rtmp * rtmp + ietmp * ietmp));
             // angle of the measurement point from the u axis
             ang_deg = Funcs.Ang_g_Pt_360(val1[2], val1[3]);
@@ -367,8 +367,8 @@ namespace SmithChartAid
                 this.Point(rval, ival, ptclrs[0], pntype, g, mrkrtyps[0]);
             }
             // pixel difference between center and measured position
-            pixrtmp = Convert.ToDouble(val1[0] - Smithchrtdata.pix_xctr);
-            pixitmp = Convert.ToDouble(val1[1] - Smithchrtdata.pix_yctr);
+            pixrtmp = val1[0] - Smithchrtdata.pix_xctr;
+            pixitmp = val1[1] - Smithchrtdata.pix_yctr;
             // This is the pixel radius of the point from the chart center. The arc is drawn on the
             // circle with that radius, so the magnitude stays constant.
             rpix = Math.Sqrt(pixrtmp * pixrtmp + pixitmp * pixitmp);
@@ -427,10 +427,10 @@ namespace SmithChartAid
             if (pttyps[0] > 0)
             { splot.Point(rval, ival, ptclrs[0], pttyps[0] - 1, g, mrkrtyps[0]); }
             // rotated point in u,v coordinates
-            ang = Convert.ToSingle(0.017453292519943295 * Convert.ToDouble(tmpy));
+            ang = Convert.ToSingle((Math.PI / 180.0) * tmpy);
             // The rotated point keeps the original u,v magnitude and only its angle changes to
             // tmpy.
-            tmptmp = Math.Sqrt((double)(val1[2] * val1[2] + val1[3] * val1[3]));
+            tmptmp = Math.Sqrt(val1[2] * val1[2] + val1[3] * val1[3]);
             tmparc[0] = Convert.ToSingle(tmptmp * Math.Cos(ang));
             tmparc[1] = Convert.ToSingle(tmptmp * Math.Sin(ang));
             val2 = Funcs.UV2pix(tmparc[0], tmparc[1], pixmin, pixmax);
@@ -547,7 +547,7 @@ namespace SmithChartAid
             float pix_ym_u = 942.0f;
             // The limits below are stated for a 1024 px image and scaled by sz/1024. For example,
             // sz 512 gives mfact 0.5 and a unit-circle left edge at 39 plus xoffset.
-            float mfact= (float)sz / rawsz;
+            float mfact= sz / rawsz;
             Smithchrtdata.img_rawsz_x = sz;
             Smithchrtdata.img_rawsz_y =  sz;
             Smithchrtdata.img_xmax = mfact * uxm+Smithchrtdata.xoffset;
@@ -596,7 +596,7 @@ namespace SmithChartAid
         /// Each arrow arm sits 25 degrees off the arc tangent.
         /// </summary>
         private static double arrow_armangle = 25.0;// Inner angle of arrow measured from one arm to the other
-        private static double arrow_armangle_rad = arrow_armangle * 0.017453292519943295;// Inner angle of arrow measured from one arm to the other
+        private static double arrow_armangle_rad = arrow_armangle * (Math.PI / 180.0);// Inner angle of arrow measured from one arm to the other
         /// <summary>
         /// The arms run 15 px back along the tangent: 15cos25 is about 13.6 back and 15sin25 about
         /// 6.34 to each side. Static fields initialize in textual order, so these lines must stay
